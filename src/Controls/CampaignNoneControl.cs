@@ -1,0 +1,27 @@
+using Gallerex.MonsterDash.Info;
+using Gallerex.Sdk.Util;
+using System.Windows.Forms;
+using Gallerex.Sdk.Drawing;
+using Gallerex.Sdk.Document;
+using Gallerex.MonsterDash.Documents;
+
+namespace Gallerex.MonsterDash.Controls
+{
+    public partial class CampaignNoneControl : UserControl
+    {
+        /// <summary>
+        /// Campaign panel that holds no inputs and exposes no values.
+        /// </summary>
+        public CampaignNoneControl() {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+
+            base.Dispose(disposing);
+        }
+    }
+}
