@@ -1,6 +1,5 @@
 namespace Gallerex.MonsterDash.Controls
 {
-    using Gallerex.MonsterDash.Forms;
     using Gallerex.MonsterDash.MonsterDashUtil;
     using Gallerex.Sdk.Forms;
     using System;

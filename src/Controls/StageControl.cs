@@ -4,7 +4,7 @@ using Gallerex.MonsterDash.Codes;
 using Gallerex.MonsterDash.Documents;
 using Gallerex.MonsterDash.MonsterDashUtil;
 using Gallerex.Sdk.Codes;
-using Gallerex.Sdk.ToolDataContainer;
+using Gallerex.Sdk;
 using Gallerex.Sdk.Util;
 
 namespace Gallerex.MonsterDash.Controls

@@ -1,8 +1,5 @@
-using Gallerex.MonsterDash.Info;
 using Gallerex.Sdk.Util;
 using System.Windows.Forms;
-using Gallerex.Sdk.Drawing;
-using Gallerex.Sdk.Document;
 using Gallerex.MonsterDash.Documents;
 
 namespace Gallerex.MonsterDash.Controls

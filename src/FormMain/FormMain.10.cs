@@ -1,13 +1,9 @@
-using Gallerex.MonsterDash.Brokers;
 using Gallerex.MonsterDash.Codes;
 using Gallerex.MonsterDash.Documents;
 using Gallerex.MonsterDash.FormSub;
 using Gallerex.Sdk;
 using Gallerex.Sdk.Documents;
-using Gallerex.Sdk.Entities;
-using Gallerex.Sdk.Extensions;
 using Gallerex.Sdk.Forms;
-using Gallerex.Sdk.Utils;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using static Gallerex.MonsterDash.Documents.DocMarqueeEntityComparator;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Gallerex.MonsterDash.Codes;
@@ -479,6 +480,88 @@ namespace Gallerex.MonsterDash.FormMain {
                 REWARD_ID3,
                 GOOGLE_ACHIEVEMENT_ID,
                 DESC
+            }
+
+            /// <summary>
+            /// ミッションIDごとに作成・上書き・削除(STATUS20)を行う。データステータスが不明ならシートを中止する。
+            /// ステージ・レースシリーズ・報酬が見つからなければログに出し、取り込みは続ける。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection) {
+                DocMonsterDash docMonsterDash = DocMonsterDash.Instance;
+
+                foreach (DataRow row in rowCollection) {
+                    int? missionId = row[(int)Column.MISSION_ID].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!missionId.HasValue || missionId.Value <= 0) {
+                        continue;
+                    }
+
+                    //データステータスを読み込む
+                    string dataStatusString = row[(int)Column.DATA_STATUS].ToString().Trim().ToLower();
+                    DocDataStatus.Id? docDataStatus = DocDataStatus.FindByKeyString(dataStatusString);
+                    if (!docDataStatus.HasValue) {
+                        string error = string.Format("ミッションID={0} のデータステータス「{1}」が不正です", missionId, dataStatusString);
+                        docMonsterDash.ReportExcelImportError(error);
+                        return false;
+                    }
+
+                    DocMissionEntity docMissionEntity = docMonsterDash.DocMissionEntityList.Find(_docMissionEntity => _docMissionEntity.Id == missionId.Value);
+
+                    //削除
+                    if (docDataStatus == DocDataStatus.Id.STATUS20) {
+                        docMonsterDash.DocMissionEntityList.Remove(docMissionEntity);
+                        continue;
+                    }
+
+                    if (docMissionEntity == null) {
+                        docMissionEntity = docMonsterDash.CreateNewDocMissionEntity();
+                        docMonsterDash.DocMissionEntityList.Add(docMissionEntity);
+                    }
+
+                    DocMission docMission = docMissionEntity.DocMission;
+                    DocMissionText docMissionText = docMissionEntity.DocMissionTextDictionary[ToolDataContainer.LanguageCode];
+
+                    docMission.MissionId = missionId.Value;
+                    docMission.DataStatusCode = ExcelToDataStatusCode(docDataStatus.Value);
+                    docMissionText.MissionName = row[(int)Column.MISSION_NAME].ToString().Trim();
+                    docMission.MissionTypeCode = (MissionTypeCode?)row[(int)Column.MISSION_TYPE_CODE].ToInt32() ?? MissionTypeCode.NONE;
+                    docMission.MissionKindCode = (MissionKindCode?)row[(int)Column.MISSION_KIND_CODE].ToInt32() ?? MissionKindCode.NONE;
+                    docMission.Param = MakeExcelParamJson(typeof(DocMission), "", docMission.MissionKindCode, row, (int)Column.PARAM, 1);
+                    docMission.SortOrder = (int?)row[(int)Column.SORT_ORDER].ToInt32() ?? 0;
+                    docMission.KeyMissionId = (int?)row[(int)Column.KEY_MISSION_ID].ToInt32() ?? -1;
+                    docMission.RewardModelId = (int?)row[(int)Column.REWARD_MODEL_ID].ToInt32() ?? 0;
+                    docMission.TransViewCode = (TransViewCode?)row[(int)Column.TRANS_VIEW_CODE].ToInt32() ?? TransViewCode.Invalid;
+                    docMission.TransViewParam = MakeExcelParamJson(typeof(TransViewParam), "", docMission.TransViewCode, row, (int)Column.TRANS_VIEW_PARAM, 1);
+                    docMission.GoogleAchievementId = row[(int)Column.GOOGLE_ACHIEVEMENT_ID].ToString().Trim();
+                    docMissionText.Description = row[(int)Column.DESC].ToString().Trim();
+
+                    //パラメータのステージ・レースシリーズを確認
+                    int? paramId = row[(int)Column.PARAM].ToInt32();
+                    if (paramId.HasValue && docMission.MissionKindCode == MissionKindCode.STAGE_CLEAR) {
+                        checkStage(docMonsterDash, missionId.Value, paramId.Value);
+                    }
+                    if (paramId.HasValue && docMission.MissionKindCode == MissionKindCode.RACE_SERIES_CLEAR) {
+                        checkRaceSeries(docMonsterDash, missionId.Value, paramId.Value);
+                    }
+                    int? transViewStageId = row[(int)Column.TRANS_VIEW_PARAM].ToInt32();
+                    if (transViewStageId.HasValue && docMission.TransViewCode == TransViewCode.RACE_STAGE) {
+                        checkStage(docMonsterDash, missionId.Value, transViewStageId.Value);
+                    }
+
+                    //報酬（スロットは0から）
+                    docMission.MissionRewardList = new List<DocMission.MissionReward>();
+                    foreach (Column column in new Column[] { Column.REWARD_ID1, Column.REWARD_ID2, Column.REWARD_ID3 }) {
+                        int? rewardId = row[(int)column].ToInt32();
+                        if (!rewardId.HasValue || rewardId.Value <= 0) {
+                            continue;
+                        }
+                        checkReward(docMonsterDash, missionId.Value, rewardId.Value);
+                        docMission.MissionRewardList.Add(new DocMission.MissionReward() { SlotId = docMission.MissionRewardList.Count, RewardId = rewardId.Value });
+                    }
+                }
+
+                return true;
             }
 
             /// <summary>

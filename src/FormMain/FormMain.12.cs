@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 
 using Gallerex.Sdk;
@@ -146,6 +147,77 @@ namespace Gallerex.MonsterDash.FormMain
 				RATE_RANK_2,
 				RATE_RANK_3,
 				RATE_RANK_4,
+			}
+
+			/// <summary>
+			/// チェックポイントIDごとに作成・上書き・削除(STATUS20)を行う。同じIDの行はそれぞれ1つのピース
+			/// （チェックポイントアイテムと順位別レート）になり、スロットは0から順に振る。
+			/// </summary>
+			public override bool ImportDoWork(DataRowCollection rowCollection)
+			{
+				// このインポートでピースを作り直したチェックポイント
+				HashSet<int> importedCheckPointIdSet = new HashSet<int>();
+
+				foreach (DataRow row in rowCollection)
+				{
+					int? checkPointId = row[(int)Column.CHECK_POINT_ID].ToInt32();
+
+					//レコードを読み飛ばし
+					if (!checkPointId.HasValue || checkPointId.Value <= 0)
+						continue;
+
+					//データステータスを読み込む
+					string dataStatusString = row[(int)Column.DATA_STATUS].ToString().Trim().ToLower();
+					DocDataStatus.Id? docDataStatus = DocDataStatus.FindByKeyString(dataStatusString);
+					if (!docDataStatus.HasValue)
+					{
+						string error = string.Format("チェックポイントID={0} のデータステータス「{1}」が不正です", checkPointId, dataStatusString);
+						DocMonsterDash.Instance.ReportExcelImportError(error);
+						return false;
+					}
+
+					DocCheckPointEntity docCheckPointEntity = DocMonsterDash.Instance.DocCheckPointEntityList.Find(_docCheckPointEntity => _docCheckPointEntity.Id == checkPointId.Value);
+
+					//削除
+					if (docDataStatus == DocDataStatus.Id.STATUS20)
+					{
+						DocMonsterDash.Instance.DocCheckPointEntityList.Remove(docCheckPointEntity);
+						continue;
+					}
+
+					if (docCheckPointEntity == null)
+					{
+						docCheckPointEntity = DocMonsterDash.Instance.CreateNewDocCheckPointEntity();
+						DocMonsterDash.Instance.DocCheckPointEntityList.Add(docCheckPointEntity);
+					}
+
+					DocCheckPoint docCheckPoint = docCheckPointEntity.DocCheckPoint;
+					docCheckPoint.CheckPointId = checkPointId.Value;
+					docCheckPoint.DataStatusCode = ExcelToDataStatusCode(docDataStatus.Value);
+					docCheckPoint.CheckPointName = row[(int)Column.CHECK_POINT_NAME].ToString().Trim();
+
+					//最初の行で前のピースを消す
+					if (importedCheckPointIdSet.Add(checkPointId.Value))
+					{
+						docCheckPointEntity.DocCheckPointPieceList.Clear();
+					}
+
+					//ピース
+					int? checkPointItemId = row[(int)Column.CHEKC_POINT_ITEM_ID].ToInt32();
+					if (!checkPointItemId.HasValue || checkPointItemId.Value <= 0)
+						continue;
+
+					DocCheckPointPiece docCheckPointPiece = DocCheckPointPiece.Create(checkPointId.Value, docCheckPointEntity.DocCheckPointPieceList.Count);
+					docCheckPointPiece.DataStatusCode = docCheckPoint.DataStatusCode;
+					docCheckPointPiece.CheckPointItemId = checkPointItemId.Value;
+					docCheckPointPiece.ItemRateList[0].Rate = ExcelCellToSingle(row[(int)Column.RATE_RANK_1]) ?? 0F;
+					docCheckPointPiece.ItemRateList[1].Rate = ExcelCellToSingle(row[(int)Column.RATE_RANK_2]) ?? 0F;
+					docCheckPointPiece.ItemRateList[2].Rate = ExcelCellToSingle(row[(int)Column.RATE_RANK_3]) ?? 0F;
+					docCheckPointPiece.ItemRateList[3].Rate = ExcelCellToSingle(row[(int)Column.RATE_RANK_4]) ?? 0F;
+					docCheckPointEntity.DocCheckPointPieceList.Add(docCheckPointPiece);
+				}
+
+				return true;
 			}
 		}
 		#endregion
@@ -558,6 +630,81 @@ namespace Gallerex.MonsterDash.FormMain
 				RATE_4,
 				REWARD_ID_5,
 				RATE_5,
+			}
+
+			/// <summary>
+			/// 報酬ボックスIDごとに作成・上書き・削除(STATUS20)を行う。報酬IDが空や0以下の組は読まず、
+			/// 残りを0から順のスロットに入れる。見つからない報酬はログに出す。
+			/// </summary>
+			public override bool ImportDoWork(DataRowCollection rowCollection)
+			{
+				Column[,] pieceColumns =
+				{
+					{ Column.REWARD_ID_1, Column.RATE_1 },
+					{ Column.REWARD_ID_2, Column.RATE_2 },
+					{ Column.REWARD_ID_3, Column.RATE_3 },
+					{ Column.REWARD_ID_4, Column.RATE_4 },
+					{ Column.REWARD_ID_5, Column.RATE_5 },
+				};
+
+				foreach (DataRow row in rowCollection)
+				{
+					int? rewardBoxId = row[(int)Column.REWARD_BOX_ID].ToInt32();
+
+					//レコードを読み飛ばし
+					if (!rewardBoxId.HasValue || rewardBoxId.Value <= 0)
+						continue;
+
+					//データステータスを読み込む
+					string dataStatusString = row[(int)Column.DATA_STATUS].ToString().Trim().ToLower();
+					DocDataStatus.Id? docDataStatus = DocDataStatus.FindByKeyString(dataStatusString);
+					if (!docDataStatus.HasValue)
+					{
+						string error = string.Format("報酬ボックスID={0} のデータステータス「{1}」が不正です", rewardBoxId, dataStatusString);
+						DocMonsterDash.Instance.ReportExcelImportError(error);
+						return false;
+					}
+
+					DocRewardBoxEntity docRewardBoxEntity = DocMonsterDash.Instance.DocRewardBoxEntityList.Find(_docRewardBoxEntity => _docRewardBoxEntity.Id == rewardBoxId.Value);
+
+					//削除
+					if (docDataStatus == DocDataStatus.Id.STATUS20)
+					{
+						DocMonsterDash.Instance.DocRewardBoxEntityList.Remove(docRewardBoxEntity);
+						continue;
+					}
+
+					if (docRewardBoxEntity == null)
+					{
+						docRewardBoxEntity = DocMonsterDash.Instance.CreateNewDocRewardBoxEntity();
+						DocMonsterDash.Instance.DocRewardBoxEntityList.Add(docRewardBoxEntity);
+					}
+
+					DocRewardBox docRewardBox = docRewardBoxEntity.DocRewardBox;
+					docRewardBox.RewardBoxId = rewardBoxId.Value;
+					docRewardBox.DataStatusCode = ExcelToDataStatusCode(docDataStatus.Value);
+					docRewardBoxEntity.DocRewardBoxTextDictionary[ToolDataContainer.LanguageCode].RewardBoxName = row[(int)Column.REWARD_BOX_NAME].ToString().Trim();
+					docRewardBox.RewardBoxTypeCode = (Codes.RewardBoxTypeCode?)row[(int)Column.REWARD_BOX_TYPE].ToInt32() ?? Codes.RewardBoxTypeCode.INVALID;
+
+					//報酬（スロットは0から）
+					docRewardBox.RewardBoxPieceList = new List<DocRewardBox.RewardBoxPiece>();
+					for (int i = 0; i < pieceColumns.GetLength(0); i++)
+					{
+						int? rewardId = row[(int)pieceColumns[i, 0]].ToInt32();
+						if (!rewardId.HasValue || rewardId.Value <= 0)
+							continue;
+
+						checkReward(DocMonsterDash.Instance, rewardBoxId.Value, rewardId.Value);
+
+						DocRewardBox.RewardBoxPiece rewardBoxPiece = new DocRewardBox.RewardBoxPiece();
+						rewardBoxPiece.SlotId = docRewardBox.RewardBoxPieceList.Count;
+						rewardBoxPiece.RewardId = rewardId.Value;
+						rewardBoxPiece.Rate = ExcelCellToSingle(row[(int)pieceColumns[i, 1]]) ?? 0F;
+						docRewardBox.RewardBoxPieceList.Add(rewardBoxPiece);
+					}
+				}
+
+				return true;
 			}
 
 			/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using Gallerex.Sdk;
 using Gallerex.Sdk.Documents;
@@ -126,6 +127,57 @@ namespace Gallerex.MonsterDash.FormMain
                 REWARD_PARAMETER_6,			//報酬パラメータ6
                 REWARD_PARAMETER_7,			//報酬パラメータ7
                 ADMIN_MAIL,					//アドミンメール
+            }
+
+            /// <summary>
+            /// 報酬IDごとに作成・上書き・削除(STATUS20)を行う。報酬パラメータ1～7は報酬種別のパラメータの
+            /// 項目に順に入る。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection)
+            {
+                foreach (DataRow row in rowCollection)
+                {
+                    int? rewardId = row[(int)Column.REWARD_ID].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!rewardId.HasValue || rewardId.Value <= 0)
+                        continue;
+
+                    //データステータスを読み込む
+                    string dataStatusString = row[(int)Column.DATA_STATUS].ToString().Trim().ToLower();
+                    DocDataStatus.Id? docDataStatus = DocDataStatus.FindByKeyString(dataStatusString);
+                    if (!docDataStatus.HasValue)
+                    {
+                        string error = string.Format("報酬ID={0} のデータステータス「{1}」が不正です", rewardId, dataStatusString);
+                        DocMonsterDash.Instance.ReportExcelImportError(error);
+                        return false;
+                    }
+
+                    DocRewardEntity docRewardEntity = DocMonsterDash.Instance.DocRewardEntityList.Find(_docRewardEntity => _docRewardEntity.Id == rewardId.Value);
+
+                    //削除
+                    if (docDataStatus == DocDataStatus.Id.STATUS20)
+                    {
+                        DocMonsterDash.Instance.DocRewardEntityList.Remove(docRewardEntity);
+                        continue;
+                    }
+
+                    if (docRewardEntity == null)
+                    {
+                        docRewardEntity = DocMonsterDash.Instance.CreateNewDocRewardEntity();
+                        DocMonsterDash.Instance.DocRewardEntityList.Add(docRewardEntity);
+                    }
+
+                    DocReward docReward = docRewardEntity.DocReward;
+                    docReward.RewardId = rewardId.Value;
+                    docReward.DataStatusCode = ExcelToDataStatusCode(docDataStatus.Value);
+                    docRewardEntity.DocRewardTextDictionary[ToolDataContainer.LanguageCode].RewardName = row[(int)Column.REWARD_NAME].ToString().Trim();
+                    docReward.RewardTypeCode = (Codes.RewardTypeCode?)row[(int)Column.REWARD_TYPE].ToInt32() ?? Codes.RewardTypeCode.NONE;
+                    docReward.Param = MakeExcelParamJson(typeof(DocReward), "Reward", docReward.RewardTypeCode, row, (int)Column.REWARD_PARAMETER_1, 7);
+                    docReward.AdminMail = (bool?)row[(int)Column.ADMIN_MAIL].ToInt32() ?? false;
+                }
+
+                return true;
             }
         }
 
@@ -302,6 +354,65 @@ namespace Gallerex.MonsterDash.FormMain
                 SKILL_RECOVERY_RATE,		// スキル回復速度
                 GUTS_RATE,					// 根性
                 SPEED_RATE,                 // 速さ
+            }
+
+            /// <summary>
+            /// 地形IDごとに作成・上書き・削除(STATUS20)を行う。空のセルは既定値になる。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection)
+            {
+                foreach (DataRow row in rowCollection)
+                {
+                    int? landformId = row[(int)Column.LANDFORM_ID].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!landformId.HasValue || landformId.Value <= 0)
+                        continue;
+
+                    //データステータスを読み込む
+                    string dataStatusString = row[(int)Column.DATA_STATUS].ToString().Trim().ToLower();
+                    DocDataStatus.Id? docDataStatus = DocDataStatus.FindByKeyString(dataStatusString);
+                    if (!docDataStatus.HasValue)
+                    {
+                        string error = string.Format("地形ID={0} のデータステータス「{1}」が不正です", landformId, dataStatusString);
+                        DocMonsterDash.Instance.ReportExcelImportError(error);
+                        return false;
+                    }
+
+                    DocLandformEntity docLandformEntity = DocMonsterDash.Instance.DocLandformEntityList.Find(_docLandformEntity => _docLandformEntity.Id == landformId.Value);
+
+                    //削除
+                    if (docDataStatus == DocDataStatus.Id.STATUS20)
+                    {
+                        DocMonsterDash.Instance.DocLandformEntityList.Remove(docLandformEntity);
+                        continue;
+                    }
+
+                    if (docLandformEntity == null)
+                    {
+                        docLandformEntity = DocMonsterDash.Instance.CreateNewDocLandformEntity();
+                        DocMonsterDash.Instance.DocLandformEntityList.Add(docLandformEntity);
+                    }
+
+                    DocLandform docLandform = docLandformEntity.DocLandform;
+                    docLandform.LandformId = landformId.Value;
+                    docLandform.DataStatusCode = ExcelToDataStatusCode(docDataStatus.Value);
+                    docLandformEntity.DocLandformTextDictionary[ToolDataContainer.LanguageCode].LandformName = row[(int)Column.LANDFORM_NAME].ToString().Trim();
+                    docLandform.AttributeTypeCode = (Codes.AttributeTypeCode?)row[(int)Column.ATTRIBUTE_TYPE].ToInt32() ?? Codes.AttributeTypeCode.Undefined;
+                    docLandform.ModelId = (int?)row[(int)Column.MODEL_ID].ToInt32() ?? 1;
+                    docLandform.LandformEffectTypeCode = (Codes.LandformEffectTypeCode?)row[(int)Column.LANDFORM_EFFECT_TYPE].ToInt32() ?? Codes.LandformEffectTypeCode.NORMAL;
+                    docLandform.LandformPulseRateCode = (Codes.LandformPulseRateCode?)row[(int)Column.LANDFORM_PULSE_RATE].ToInt32() ?? Codes.LandformPulseRateCode.ALWAYS;
+                    docLandform.AttributeMatchRate = ExcelCellToSingle(row[(int)Column.ATTRIBUTE_MATCH_RATE]) ?? 1F;
+                    docLandform.PowerRate = ExcelCellToSingle(row[(int)Column.POWER_RATE]) ?? 1F;
+                    docLandform.AccelerateRate = ExcelCellToSingle(row[(int)Column.ACCELERATE_RATE]) ?? 1F;
+                    docLandform.GripRate = ExcelCellToSingle(row[(int)Column.GRIP_RATE]) ?? 1F;
+                    docLandform.StaminaDownRate = ExcelCellToSingle(row[(int)Column.STAMINA_DOWN_RATE]) ?? 1F;
+                    docLandform.SkillRecoveryRate = ExcelCellToSingle(row[(int)Column.SKILL_RECOVERY_RATE]) ?? 1F;
+                    docLandform.GutsRate = ExcelCellToSingle(row[(int)Column.GUTS_RATE]) ?? 1F;
+                    docLandform.SpeedRate = ExcelCellToSingle(row[(int)Column.SPEED_RATE]) ?? 1F;
+                }
+
+                return true;
             }
         }
 
@@ -573,6 +684,76 @@ namespace Gallerex.MonsterDash.FormMain
                 NORMAL_BGM_ID ,				// 山BGM_ID
                 END_BGM_ID ,				// 終盤BGM_ID
                 TIP_0 ,						// 雑学0
+            }
+
+            /// <summary>
+            /// コースIDごとに作成・上書き・削除(STATUS20)を行う。TIP_0 から右の列は1列1チップの地形IDで、
+            /// 空のセルまでを読む（先頭がスタート、最後がゴール）。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection)
+            {
+                foreach (DataRow row in rowCollection)
+                {
+                    int? courseId = row[(int)Column.COURSE_ID].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!courseId.HasValue || courseId.Value <= 0)
+                        continue;
+
+                    //データステータスを読み込む
+                    string dataStatusString = row[(int)Column.DATA_STATUS].ToString().Trim().ToLower();
+                    DocDataStatus.Id? docDataStatus = DocDataStatus.FindByKeyString(dataStatusString);
+                    if (!docDataStatus.HasValue)
+                    {
+                        string error = string.Format("コースID={0} のデータステータス「{1}」が不正です", courseId, dataStatusString);
+                        DocMonsterDash.Instance.ReportExcelImportError(error);
+                        return false;
+                    }
+
+                    DocCourseEntity docCourseEntity = DocMonsterDash.Instance.DocCourseEntityList.Find(_docCourseEntity => _docCourseEntity.Id == courseId.Value);
+
+                    //削除
+                    if (docDataStatus == DocDataStatus.Id.STATUS20)
+                    {
+                        DocMonsterDash.Instance.DocCourseEntityList.Remove(docCourseEntity);
+                        continue;
+                    }
+
+                    if (docCourseEntity == null)
+                    {
+                        docCourseEntity = DocMonsterDash.Instance.CreateNewDocCourseEntity();
+                        DocMonsterDash.Instance.DocCourseEntityList.Add(docCourseEntity);
+                    }
+
+                    DocCourse docCourse = docCourseEntity.DocCourse;
+                    docCourse.CourseId = courseId.Value;
+                    docCourse.DataStatusCode = ExcelToDataStatusCode(docDataStatus.Value);
+                    docCourseEntity.DocCourseTextDictionary[ToolDataContainer.LanguageCode].CourseName = row[(int)Column.COURSE_NAME].ToString().Trim();
+                    docCourse.BackgroundId = (int?)row[(int)Column.BACK_GROUND_ID].ToInt32() ?? 1;
+                    docCourse.NormalBgmId = (int?)row[(int)Column.NORMAL_BGM_ID].ToInt32() ?? 1;
+                    docCourse.EndBgmId = (int?)row[(int)Column.END_BGM_ID].ToInt32() ?? 1;
+
+                    //チップ
+                    List<DocCourse.CourseTip> courseTipList = new List<DocCourse.CourseTip>();
+                    for (int column = (int)Column.TIP_0; column < row.Table.Columns.Count; column++)
+                    {
+                        int? landformId = row[column].ToInt32();
+                        if (!landformId.HasValue)
+                            break;
+
+                        DocCourse.CourseTip courseTip = new DocCourse.CourseTip();
+                        courseTip.LandformId = landformId.Value;
+                        courseTipList.Add(courseTip);
+                    }
+                    if (courseTipList.Count > 0)
+                    {
+                        courseTipList[0].TipType = DocCourse.TipType.START;
+                        courseTipList[courseTipList.Count - 1].TipType = DocCourse.TipType.GOAL;
+                        docCourse.CourseTipList = courseTipList;
+                    }
+                }
+
+                return true;
             }
         }
 

@@ -1,19 +1,15 @@
 using Gallerex.MonsterDash.Codes;
 using Gallerex.MonsterDash.Documents;
-using Gallerex.MonsterDash.Excel;
 using Gallerex.MonsterDash.FormSub;
-using Gallerex.MonsterDash.Sdk;
 using Gallerex.Sdk;
-using Gallerex.Sdk.Agent;
 using Gallerex.Sdk.Documents;
 using Gallerex.Sdk.Excel;
 using Gallerex.Sdk.Forms;
-using Gallerex.Sdk.Tool.DataInspector;
 using Gallerex.Sdk.Util;
-using Gallerex.Tool.SpreadSheet;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -162,6 +158,67 @@ namespace Gallerex.MonsterDash.FormMain
                 PARAM5 = 17,
                 PARAM6 = 18,
                 DESC = 19,
+            }
+
+            /// <summary>
+            /// アクションスキルIDごとに作成・上書き・削除(STATUS20)を行う。PARAM1～6は効果タイプの
+            /// パラメータの項目に順に入る。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection)
+            {
+                foreach (DataRow row in rowCollection)
+                {
+                    int? actionSkillId = row[(int)Column.ACTION_SKILL_ID].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!actionSkillId.HasValue || actionSkillId.Value <= 0)
+                        continue;
+
+                    //データステータスを読み込む
+                    String dataStatusString = row[(int)Column.DATA_STATUS].ToString().Trim().ToLower();
+                    DocDataStatus.Id? docDataStatus = DocDataStatus.FindByKeyString(dataStatusString);
+                    if (!docDataStatus.HasValue)
+                    {
+                        String error = String.Format("アクションスキルID={0} のデータステータス「{1}」が不正です", actionSkillId, dataStatusString);
+                        DocMonsterDash.Instance.ReportExcelImportError(error);
+                        return false;
+                    }
+
+                    DocActionSkillEntity docActionSkillEntity = DocMonsterDash.Instance.DocActionSkillEntityList.Find(_docActionSkillEntity => _docActionSkillEntity.Id == actionSkillId.Value);
+
+                    //削除
+                    if (docDataStatus == DocDataStatus.Id.STATUS20)
+                    {
+                        DocMonsterDash.Instance.DocActionSkillEntityList.Remove(docActionSkillEntity);
+                        continue;
+                    }
+
+                    if (docActionSkillEntity == null)
+                    {
+                        docActionSkillEntity = DocMonsterDash.Instance.CreateNewDocActionSkillEntity();
+                        DocMonsterDash.Instance.DocActionSkillEntityList.Add(docActionSkillEntity);
+                    }
+
+                    DocActionSkill docActionSkill = docActionSkillEntity.DocActionSkill;
+                    DocActionSkillText docActionSkillText = docActionSkillEntity.DocActionSkillTextDictionary[ToolDataContainer.LanguageCode];
+
+                    docActionSkill.ActionSkillId = actionSkillId.Value;
+                    docActionSkill.DataStatusCode = ExcelToDataStatusCode(docDataStatus.Value);
+                    docActionSkillText.ActionSkillName = row[(int)Column.ACTION_SKILL_NAME].ToString().Trim();
+                    docActionSkill.ActionSkillEffectTypeCode = (ActionSkillEffectTypeCode?)row[(int)Column.ACTION_SKILL_EFFECT_TYPE_CODE].ToInt32() ?? ActionSkillEffectTypeCode.UNKNOWN;
+                    docActionSkill.ActionSkillEffectTargetCode = (ActionSkillEffectTargetCode?)row[(int)Column.ACTION_SKILL_EFFECT_TARGET_CODE].ToInt32() ?? ActionSkillEffectTargetCode.UNKNOWN;
+                    docActionSkill.CoolDownTime = ExcelCellToSingle(row[(int)Column.COOL_DOWN]) ?? 0F;
+                    docActionSkill.MaxLevelCoolDownTimeBonus = ExcelCellToSingle(row[(int)Column.MAX_LEVEL_COOL_DOWN_TIME_BONUS]) ?? 0F;
+                    docActionSkill.PowerUpExp = (int?)row[(int)Column.POWER_UP_EXP].ToInt32() ?? 0;
+                    docActionSkill.ExpTableId = (int?)row[(int)Column.EXP_TABLE_ID].ToInt32() ?? -1;
+                    docActionSkill.MaxLevel = (int?)row[(int)Column.MAX_LEVEL].ToInt32() ?? 1;
+                    docActionSkill.EffectId = (int?)row[(int)Column.EFFECT_ID].ToInt32() ?? 0;
+                    docActionSkill.DamageEffectId = (int?)row[(int)Column.DAMAGE_EFFECT_ID].ToInt32() ?? 0;
+                    docActionSkill.Param = MakeExcelParamJson(typeof(DocActionSkill), "", docActionSkill.ActionSkillEffectTypeCode, row, (int)Column.PARAM1, 6);
+                    docActionSkillText.Description = row[(int)Column.DESC].ToString().Trim();
+                }
+
+                return true;
             }
         }
 
@@ -328,6 +385,67 @@ namespace Gallerex.MonsterDash.FormMain
                 MATERIAL_NUM_5 = 18,
                 COST = 19,
                 MEMO = 20,
+            }
+
+            /// <summary>
+            /// 進化系統分岐IDごとに作成・上書きを行う（データステータス列は無い）。進化ルート名・属性名は
+            /// 進化ルートの項目なので読まない。素材IDが空や0以下の組は読まず、残りを0から順のスロットに入れる。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection)
+            {
+                Column[,] materialColumns =
+                {
+                    { Column.MATERIAL_ID_1, Column.MATERIAL_NUM_1 },
+                    { Column.MATERIAL_ID_2, Column.MATERIAL_NUM_2 },
+                    { Column.MATERIAL_ID_3, Column.MATERIAL_NUM_3 },
+                    { Column.MATERIAL_ID_4, Column.MATERIAL_NUM_4 },
+                    { Column.MATERIAL_ID_5, Column.MATERIAL_NUM_5 },
+                };
+
+                foreach (DataRow row in rowCollection)
+                {
+                    int? evolutionBranchId = row[(int)Column.BRANCH_ID].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!evolutionBranchId.HasValue || evolutionBranchId.Value <= 0)
+                        continue;
+
+                    int evolutionLineId = (int?)row[(int)Column.LINE_ID].ToInt32() ?? -1;
+
+                    DocEvolutionBranchEntity docEvolutionBranchEntity = DocMonsterDash.Instance.DocEvolutionBranchEntityList.Find(_docEvolutionBranchEntity => _docEvolutionBranchEntity.Id == evolutionBranchId.Value);
+                    if (docEvolutionBranchEntity == null)
+                    {
+                        docEvolutionBranchEntity = DocMonsterDash.Instance.CreateNewDocEvolutionBranchEntity(evolutionLineId);
+                        DocMonsterDash.Instance.DocEvolutionBranchEntityList.Add(docEvolutionBranchEntity);
+                    }
+
+                    DocEvolutionBranch docEvolutionBranch = docEvolutionBranchEntity.DocEvolutionBranch;
+                    docEvolutionBranch.EvolutionBranchId = evolutionBranchId.Value;
+                    docEvolutionBranch.EvolutionLineId = evolutionLineId;
+                    docEvolutionBranchEntity.DocEvolutionBranchTextDictionary[ToolDataContainer.LanguageCode].EvolutionBranchName = row[(int)Column.BRANCH_NAME].ToString().Trim();
+                    docEvolutionBranch.FromMonsterId = (int?)row[(int)Column.FROM_MONSTER_ID].ToInt32() ?? -1;
+                    docEvolutionBranch.ToMonsterId = (int?)row[(int)Column.TO_MONSTER_ID].ToInt32() ?? -1;
+                    docEvolutionBranch.EvolutionMaterialTypeCode = (EvolutionMaterialTypeCode?)row[(int)Column.EVOLUTION_TYPE].ToInt32() ?? EvolutionMaterialTypeCode.Monster;
+                    docEvolutionBranch.GoldCost = (int?)row[(int)Column.COST].ToInt32() ?? 0;
+                    docEvolutionBranch.Memo = row[(int)Column.MEMO].ToString().Trim();
+
+                    //素材（スロットは0から）
+                    docEvolutionBranch.EvolutionBranchMaterialList = new List<DocEvolutionBranch.EvolutionBranchMaterial>();
+                    for (int i = 0; i < materialColumns.GetLength(0); i++)
+                    {
+                        int? materialId = row[(int)materialColumns[i, 0]].ToInt32();
+                        if (!materialId.HasValue || materialId.Value <= 0)
+                            continue;
+
+                        DocEvolutionBranch.EvolutionBranchMaterial evolutionBranchMaterial = new DocEvolutionBranch.EvolutionBranchMaterial();
+                        evolutionBranchMaterial.SlotId = docEvolutionBranch.EvolutionBranchMaterialList.Count;
+                        evolutionBranchMaterial.MaterialId = materialId.Value;
+                        evolutionBranchMaterial.NumMaterial = (int?)row[(int)materialColumns[i, 1]].ToInt32() ?? 1;
+                        docEvolutionBranch.EvolutionBranchMaterialList.Add(evolutionBranchMaterial);
+                    }
+                }
+
+                return true;
             }
         }
 

@@ -2,6 +2,7 @@ using Gallerex.MonsterDash.FormSub;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Gallerex.MonsterDash.Documents;
@@ -155,6 +156,88 @@ namespace Gallerex.MonsterDash.FormMain
                 EXTRA_MEMBER_STAMINA_BONUS_RATE,
                 EXTRA_MEMBER_ACTION_SKILL_LEVEL,
                 EXTRA_MEMBER_DASH,
+            }
+
+            /// <summary>
+            /// ライバルIDごとに作成・上書き・削除(STATUS20)を行う。リーダーとメンバー4体のモンスターは
+            /// 6列ずつ読み直し、見つからないモンスターはログに出す。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection)
+            {
+                // リーダー、メンバー1～3、エクストラメンバーの先頭列（モンスターID）
+                var monsterColumns = new Column[]
+                {
+                    Column.LEADER_MONSTER_ID,
+                    Column.MEMBER_1_MONSTER_ID,
+                    Column.MEMBER_2_MONSTER_ID,
+                    Column.MEMBER_3_MONSTER_ID,
+                    Column.EXTRA_MEMBER_MONSTER_ID,
+                };
+
+                foreach (DataRow row in rowCollection)
+                {
+                    int? rivalId = row[(int)Column.RIVAL_ID].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!rivalId.HasValue || rivalId.Value <= 0)
+                        continue;
+
+                    //データステータスを読み込む
+                    var dataStatusString = row[(int)Column.DATA_STATUS].ToString().Trim().ToLower();
+                    var docDataStatus = DocDataStatus.FindByKeyString(dataStatusString);
+                    if (!docDataStatus.HasValue)
+                    {
+                        var error = string.Format("ライバルID={0} のデータステータス「{1}」が不正です", rivalId, dataStatusString);
+                        DocMonsterDash.Instance.ReportExcelImportError(error);
+                        return false;
+                    }
+
+                    var docRivalEntity = DocMonsterDash.Instance.DocRivalEntityList.Find(_docRivalEntity => _docRivalEntity.Id == rivalId.Value);
+
+                    //削除
+                    if (docDataStatus == DocDataStatus.Id.STATUS20)
+                    {
+                        DocMonsterDash.Instance.DocRivalEntityList.Remove(docRivalEntity);
+                        continue;
+                    }
+
+                    if (docRivalEntity == null)
+                    {
+                        docRivalEntity = DocMonsterDash.Instance.CreateNewDocRivalEntity();
+                        DocMonsterDash.Instance.DocRivalEntityList.Add(docRivalEntity);
+                    }
+
+                    var docRival = docRivalEntity.DocRival;
+                    docRival.RivalId = rivalId.Value;
+                    docRival.DataStatusCode = ExcelToDataStatusCode(docDataStatus.Value);
+                    docRivalEntity.DocRivalTextDictionary[ToolDataContainer.LanguageCode].RivalName = row[(int)Column.RIVAL_NAME].ToString().Trim();
+                    docRival.StartDashLevel = (int?)row[(int)Column.START_DASH_LEVEL].ToInt32() ?? 1;
+                    docRival.NiceTouchLevel = (int?)row[(int)Column.NICE_TOUCH_LEVEL].ToInt32() ?? 1;
+
+                    // モンスター（ID, レベル, 速度ボーナス, スタミナボーナス, アクションスキルレベル, ダッシュ）
+                    var docRivalMonsterList = new List<DocRivalMonster>();
+                    foreach (var monsterColumn in monsterColumns)
+                    {
+                        var column = (int)monsterColumn;
+                        var docRivalMonster = new DocRivalMonster();
+                        docRivalMonster.RivalId = rivalId.Value;
+                        docRivalMonster.TeamMemberCode = monsterColumn == Column.LEADER_MONSTER_ID ? Codes.TeamMemberCode.LEADER : Codes.TeamMemberCode.PETS;
+                        docRivalMonster.MonsterId = (int?)row[column].ToInt32() ?? -1;
+                        docRivalMonster.MonsterLevel = (int?)row[column + 1].ToInt32() ?? 1;
+                        docRivalMonster.SpeedBonusRate = ExcelCellToSingle(row[column + 2]) ?? 0F;
+                        docRivalMonster.StaminaBonusRate = ExcelCellToSingle(row[column + 3]) ?? 0F;
+                        docRivalMonster.ActionSkillLevel = (int?)row[column + 4].ToInt32() ?? 1;
+                        docRivalMonster.Dash = (int?)row[column + 5].ToInt32() ?? 1;
+                        if (docRivalMonster.MonsterId > 0)
+                        {
+                            checkMonster(DocMonsterDash.Instance, rivalId.Value, docRivalMonster.MonsterId);
+                        }
+                        docRivalMonsterList.Add(docRivalMonster);
+                    }
+                    docRivalEntity.DocRivalMonsterList = docRivalMonsterList;
+                }
+
+                return true;
             }
 
             /// <summary>
@@ -332,6 +415,58 @@ namespace Gallerex.MonsterDash.FormMain
                 PARAM3,
                 DESC,
             }
+
+            /// <summary>
+            /// パッシブスキルIDごとに作成・上書き・削除(STATUS20)を行う。PARAM1～3は効果タイプの
+            /// パラメータの項目に順に入る（属性リストはスペース区切り）。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection)
+            {
+                foreach (DataRow row in rowCollection)
+                {
+                    int? passiveSkillId = row[(int)Column.PASSIVE_SKILL_ID].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!passiveSkillId.HasValue || passiveSkillId.Value <= 0)
+                        continue;
+
+                    //データステータスを読み込む
+                    var dataStatusString = row[(int)Column.DATA_STATUS].ToString().Trim().ToLower();
+                    var docDataStatus = DocDataStatus.FindByKeyString(dataStatusString);
+                    if (!docDataStatus.HasValue)
+                    {
+                        var error = string.Format("パッシブスキルID={0} のデータステータス「{1}」が不正です", passiveSkillId, dataStatusString);
+                        DocMonsterDash.Instance.ReportExcelImportError(error);
+                        return false;
+                    }
+
+                    var docPassiveSkillEntity = DocMonsterDash.Instance.DocPassiveSkillEntityList.Find(_docPassiveSkillEntity => _docPassiveSkillEntity.Id == passiveSkillId.Value);
+
+                    //削除
+                    if (docDataStatus == DocDataStatus.Id.STATUS20)
+                    {
+                        DocMonsterDash.Instance.DocPassiveSkillEntityList.Remove(docPassiveSkillEntity);
+                        continue;
+                    }
+
+                    if (docPassiveSkillEntity == null)
+                    {
+                        docPassiveSkillEntity = DocMonsterDash.Instance.CreateNewDocPassiveSkillEntity();
+                        DocMonsterDash.Instance.DocPassiveSkillEntityList.Add(docPassiveSkillEntity);
+                    }
+
+                    var docPassiveSkill = docPassiveSkillEntity.DocPassiveSkill;
+                    var docPassiveSkillText = docPassiveSkillEntity.DocPassiveSkillTextDictionary[ToolDataContainer.LanguageCode];
+                    docPassiveSkill.PassiveSkillId = passiveSkillId.Value;
+                    docPassiveSkill.DataStatusCode = ExcelToDataStatusCode(docDataStatus.Value);
+                    docPassiveSkillText.PassiveSkillName = row[(int)Column.PASSIVE_SKILL_NAME].ToString().Trim();
+                    docPassiveSkill.PassiveSkillEffectTypeCode = (Codes.PassiveSkillEffectTypeCode?)row[(int)Column.PASSIVE_SKILL_EFFECT_TYPE_CODE].ToInt32() ?? Codes.PassiveSkillEffectTypeCode.None;
+                    docPassiveSkill.Param = MakeExcelParamJson(typeof(DocPassiveSkill), "", docPassiveSkill.PassiveSkillEffectTypeCode, row, (int)Column.PARAM1, 3);
+                    docPassiveSkillText.Description = row[(int)Column.DESC].ToString().Trim();
+                }
+
+                return true;
+            }
         }
 
         // ********************************************************************
@@ -481,6 +616,59 @@ namespace Gallerex.MonsterDash.FormMain
                 PARAM1,
                 PARAM2,
                 DESC,
+            }
+
+            /// <summary>
+            /// リーダースキルIDごとに作成・上書き・削除(STATUS20)を行う。PARAM1～2は効果タイプの
+            /// パラメータの項目に順に入る（属性リストはスペース区切り）。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection)
+            {
+                foreach (DataRow row in rowCollection)
+                {
+                    int? leaderSkillId = row[(int)Column.LEADER_SKILL_ID].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!leaderSkillId.HasValue || leaderSkillId.Value <= 0)
+                        continue;
+
+                    //データステータスを読み込む
+                    var dataStatusString = row[(int)Column.DATA_STATUS].ToString().Trim().ToLower();
+                    var docDataStatus = DocDataStatus.FindByKeyString(dataStatusString);
+                    if (!docDataStatus.HasValue)
+                    {
+                        var error = string.Format("リーダースキルID={0} のデータステータス「{1}」が不正です", leaderSkillId, dataStatusString);
+                        DocMonsterDash.Instance.ReportExcelImportError(error);
+                        return false;
+                    }
+
+                    var docLeaderSkillEntity = DocMonsterDash.Instance.DocLeaderSkillEntityList.Find(_docLeaderSkillEntity => _docLeaderSkillEntity.Id == leaderSkillId.Value);
+
+                    //削除
+                    if (docDataStatus == DocDataStatus.Id.STATUS20)
+                    {
+                        DocMonsterDash.Instance.DocLeaderSkillEntityList.Remove(docLeaderSkillEntity);
+                        continue;
+                    }
+
+                    if (docLeaderSkillEntity == null)
+                    {
+                        docLeaderSkillEntity = DocMonsterDash.Instance.CreateNewDocLeaderSkillEntity();
+                        DocMonsterDash.Instance.DocLeaderSkillEntityList.Add(docLeaderSkillEntity);
+                    }
+
+                    var docLeaderSkill = docLeaderSkillEntity.DocLeaderSkill;
+                    var docLeaderSkillText = docLeaderSkillEntity.DocLeaderSkillTextDictionary[ToolDataContainer.LanguageCode];
+                    docLeaderSkill.LeaderSkillId = leaderSkillId.Value;
+                    docLeaderSkill.DataStatusCode = ExcelToDataStatusCode(docDataStatus.Value);
+                    docLeaderSkillText.LeaderSkillName = row[(int)Column.LEADER_SKILL_NAME].ToString().Trim();
+                    docLeaderSkill.LeaderSkillEffectTargetCode = (Codes.LeaderSkillEffectTargetCode?)row[(int)Column.LEADER_SKILL_EFFECT_TARGET_CODE].ToInt32() ?? Codes.LeaderSkillEffectTargetCode.TEAM;
+                    docLeaderSkill.LeaderSkillEffectTypeCode = (Codes.LeaderSkillEffectTypeCode?)row[(int)Column.LEADER_SKILL_EFFECT_TYPE_CODE].ToInt32() ?? Codes.LeaderSkillEffectTypeCode.NONE;
+                    docLeaderSkill.Param = MakeExcelParamJson(typeof(DocLeaderSkill), "", docLeaderSkill.LeaderSkillEffectTypeCode, row, (int)Column.PARAM1, 2);
+                    docLeaderSkillText.Description = row[(int)Column.DESC].ToString().Trim();
+                }
+
+                return true;
             }
 
             /// <summary>

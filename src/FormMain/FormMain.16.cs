@@ -125,7 +125,7 @@ namespace Gallerex.MonsterDash.FormMain
                     // DocDataStatus.Id number rather than the sheet text.
                     docStage.DataStatus = (int)docDataStatus;
                     docStage.StageName = row[(int)Column.STAGE_NAME].ToString().Trim();
-                    docStage.StageTypeCode = 1; //ステージタイプ
+                    docStage.StageTypeCode = (Codes.StageTypeCode)1; //ステージタイプ
                     docStage.AttributeTypeCode = row[(int)Column.ATTRIBUTE_TYPE_CODE].ToInt32();
                     docStage.KeyStageId = row[(int)Column.KEY_STAGE_ID].ToInt32();
                     docStage.KeyItemId = row[(int)Column.KEY_ITEM_ID].ToInt32();
@@ -305,6 +305,56 @@ namespace Gallerex.MonsterDash.FormMain
                     docRaceSeries.Rank2RewardBoxId = dataRow[(int)Column.RANK2_REWARD_BOX_ID].ToInt32();
                     docRaceSeries.Rank3RewardBoxId = dataRow[(int)Column.RANK3_REWARD_BOX_ID].ToInt32();
                     docRaceSeries.Rank4RewardBoxId = dataRow[(int)Column.RANK4_REWARD_BOX_ID].ToInt32();
+                }
+
+                return true;
+            }
+
+            /// <summary>
+            /// 行の報酬IDが報酬に、報酬ボックスIDが報酬ボックスにあるか確認する。
+            /// 空や0以下のセルは指定なし。見つからなければエラーを知らせて false を返す。
+            /// </summary>
+            private bool RewardCheck(DataRow dataRow)
+            {
+                Column[] rewardColumns =
+                {
+                    Column.TOP_GOLD_REWARD_ID,
+                    Column.TOP_EXP_REWARD_ID,
+                    Column.FIRST_GOLD_TROPHY_REWARD_ID,
+                };
+                Column[] rewardBoxColumns =
+                {
+                    Column.GOLD_TROPHY_REWARD_BOX_ID,
+                    Column.SILVER_TROPHY_REWARD_BOX_ID,
+                    Column.BRONZE_TROPHY_REWARD_BOX_ID,
+                    Column.RANK1_REWARD_BOX_ID,
+                    Column.RANK2_REWARD_BOX_ID,
+                    Column.RANK3_REWARD_BOX_ID,
+                    Column.RANK4_REWARD_BOX_ID,
+                };
+
+                foreach (Column column in rewardColumns)
+                {
+                    int? rewardId = dataRow[(int)column].ToInt32();
+                    if (rewardId.HasValue && rewardId.Value > 0 &&
+                        !DocMonsterDash.Instance.DocRewardEntityList.Exists(_docRewardEntity => _docRewardEntity.Id == rewardId.Value))
+                    {
+                        string error = string.Format("レースシリーズシートに指定した報酬ID={0} が報酬シートに存在しません", rewardId);
+                        DocMonsterDash.Instance.ReportExcelImportError(error);
+                        return false;
+                    }
+                }
+
+                foreach (Column column in rewardBoxColumns)
+                {
+                    int? rewardBoxId = dataRow[(int)column].ToInt32();
+                    if (rewardBoxId.HasValue && rewardBoxId.Value > 0 &&
+                        !DocMonsterDash.Instance.DocRewardBoxEntityList.Exists(_docRewardBoxEntity => _docRewardBoxEntity.Id == rewardBoxId.Value))
+                    {
+                        string error = string.Format("レースシリーズシートに指定した報酬ボックスID={0} が報酬ボックスシートに存在しません", rewardBoxId);
+                        DocMonsterDash.Instance.ReportExcelImportError(error);
+                        return false;
+                    }
                 }
 
                 return true;
@@ -754,6 +804,43 @@ namespace Gallerex.MonsterDash.FormMain
             {
                 LEVEL = 1,
                 EXP
+            }
+
+            /// <summary>
+            /// シート(WorksheetName)の各行のレベルと経験値で、GetExpTableIdの経験値テーブルを作り直す。
+            /// レベルが空や0以下の行は読み飛ばす。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection)
+            {
+                int expTableId = GetExpTableId();
+
+                //テーブルIDの経験値テーブルを探し、無ければ作る
+                DocExpTableEntity docExpTableEntity = DocMonsterDash.Instance.DocExpTableEntityList.Find(_docExpTableEntity => _docExpTableEntity.Id == expTableId);
+                if (docExpTableEntity == null)
+                {
+                    docExpTableEntity = DocMonsterDash.Instance.CreateNewDocExpTableEntity();
+                    DocMonsterDash.Instance.DocExpTableEntityList.Add(docExpTableEntity);
+                }
+
+                docExpTableEntity.DocExpTable.ExpTableId = expTableId;
+                docExpTableEntity.DocExpTable.ExpTableName = WorksheetName;
+                docExpTableEntity.DocExpTableLevelList.Clear();
+
+                foreach (DataRow row in rowCollection)
+                {
+                    int? level = row[(int)Column.LEVEL].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!level.HasValue || level.Value <= 0)
+                        continue;
+
+                    DocExpTableLevel docExpTableLevel = new DocExpTableLevel();
+                    docExpTableLevel.Level = level.Value;
+                    docExpTableLevel.Exp = (int?)row[(int)Column.EXP].ToInt32() ?? 0;
+                    docExpTableEntity.DocExpTableLevelList.Add(docExpTableLevel);
+                }
+
+                return true;
             }
         }
 

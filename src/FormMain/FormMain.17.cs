@@ -4,8 +4,6 @@ namespace Gallerex.MonsterDash.FormMain
 
 	using Gallerex.MonsterDash.Data;
 	using Gallerex.MonsterDash.Documents;
-	using Gallerex.MonsterDash.Editor.Algorithm;
-	using Gallerex.MonsterDash.EditorMonsterDashTool.Document;
 
 	using Gallerex.Sdk.Rdb;
 

@@ -6,9 +6,6 @@ using Gallerex.MonsterDash.Documents;
 using Gallerex.Sdk;
 using Gallerex.Sdk.Codes;
 using Gallerex.Sdk.Documents;
-using Gallerex.Sdk.Controls;
-using Gallerex.MonsterDash.Helpers;
-using Gallerex.MonsterDash.Commons;
 using Gallerex.MonsterDash.Data;
 using System.Text;
 
@@ -260,7 +257,7 @@ namespace Gallerex.MonsterDash.FormMain
 																											 csvWriter.WriteField( docMission.DataStatusCode == DataStatusCode.USE ? "0" : "1");
 																											 // Name and description are always quoted, so commas
 																											 // or line breaks in them stay inside one field.
-																											 csvWriter.WriteField(docMissionEntity.MissionName, setQuote: true);
+																											 csvWriter.WriteField(docMissionEntity.MissionName, shouldQuote: true);
 																											 // Enums are written as their integer values, so
 																											 // renumbering MissionTypeCode or MissionKindCode
 																											 // changes the exported file.
@@ -507,7 +504,7 @@ namespace Gallerex.MonsterDash.FormMain
                                                                                              // URLs are quoted because they may contain commas or
                                                                                              // other CSV-special characters.
                                                                                              csvWriter.WriteField(p.url,
-                                                                                               setQuote: true);
+                                                                                               shouldQuote: true);
 
                                                                                              break;
                                                                                          }
@@ -541,7 +538,7 @@ namespace Gallerex.MonsterDash.FormMain
 
 																											 // The description goes last, after the three reward
 																											 // columns.
-																											 csvWriter.WriteField(docMissionEntity.Desc, setQuote: true);
+																											 csvWriter.WriteField(docMissionEntity.Desc, shouldQuote: true);
 
 																											 // Ends the record. Rows within one file always keep
 																											 // the same column order.
@@ -654,7 +651,7 @@ namespace Gallerex.MonsterDash.FormMain
 																													// "1" for anything else. This matches the mission
 																													// export.
 																													csvWriter.WriteField(docCheckPoint.DataStatusCode == DataStatusCode.USE ? "0" : "1");
-																													csvWriter.WriteField(docCheckPoint.CheckPointName, setQuote: true);
+																													csvWriter.WriteField(docCheckPoint.CheckPointName, shouldQuote: true);
 																													csvWriter.WriteField(docCheckPointPiece.CheckPointItemId);
 
 							                                                        // Each rate is cast to float before writing, so it

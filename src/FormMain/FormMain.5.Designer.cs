@@ -2,15 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Monster.Dash.Common;
-using Monster.Dash.Document;
-using Monster.Dash.Document.Race;
-using Monster.Dash.Document.Shop;
 using Gallerex.MonsterDash;
 using Gallerex.MonsterDash.Data;
-using Gallerex.MonsterDash.Data.Json;
 using Gallerex.MonsterDash.Properties;
-using Gallerex.MonsterDash.Utility;
 
 namespace Gallerex.MonsterDash.FormMain
 {

@@ -1,5 +1,4 @@
 using Gallerex.MonsterDash.Codes;
-using Gallerex.MonsterDash.Constraints;
 using Gallerex.MonsterDash.Documents;
 using Gallerex.MonsterDash.Message;
 using Gallerex.Sdk;

@@ -7,23 +7,15 @@ using System.ComponentModel;
 using Gallerex.Sdk;
 using Gallerex.Sdk.Codes;
 using Gallerex.Sdk.Forms;
-using Gallerex.Sdk.Components;
-using Gallerex.Sdk.Layout;
 using Gallerex.Sdk.Excel;
-using Gallerex.Sdk.DataKit;
-using Gallerex.Sdk.Data;
 using Gallerex.Sdk.Documents;
 using Gallerex.Sdk.Util;
-using Gallerex.Sdk.Graph;
-using Gallerex.Sdk.Graph.Data;
-using Gallerex.Sdk.Web.Mail;
 using Gallerex.MonsterDash.Codes;
 using Gallerex.MonsterDash.Data;
 using Gallerex.MonsterDash.Documents;
 using Gallerex.MonsterDash.Controls;
 using Gallerex.MonsterDash.Message;
 using Gallerex.MonsterDash.FormSub;
-using Gallerex.MonsterDash.Utility;
 
 namespace Gallerex.MonsterDash.FormMain
 {

@@ -8,17 +8,13 @@ using Gallerex.MonsterDash.Controls;
 using Gallerex.MonsterDash.Documents;
 using Gallerex.MonsterDash.Message;
 using Gallerex.MonsterDash.Data;
-using Gallerex.MonsterDash.Documents.Tool;
 using Gallerex.Sdk;
 using Gallerex.Sdk.Codes;
 using Gallerex.Sdk.Documents;
-using Gallerex.Sdk.Documents.Tool;
 using Gallerex.Sdk.Forms;
 using Gallerex.Sdk.Message;
 using Gallerex.Sdk.Rdb;
-using Gallerex.Sdk.Utils;
 using Gallerex.MonsterDash.FormSub;
-using Gallerex.Sdk.Types;
 
 namespace Gallerex.MonsterDash.FormMain
 {

@@ -13,6 +13,7 @@ using Gallerex.Sdk.Util;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 
 namespace Gallerex.MonsterDash.FormMain
@@ -89,7 +90,7 @@ namespace Gallerex.MonsterDash.FormMain
                         });
                         return;
                     }
-                    if (type == typeof(DataCourseText))
+                    if (type == typeof(DataRivalText))
                     {
                         foreach (KeyValuePair<LanguageCode, DocRivalText> keyValuePair in _docRivalEntity.DocRivalTextDictionary)
                         {
@@ -682,6 +683,81 @@ namespace Gallerex.MonsterDash.FormMain
                 WEIGHT12_1,
                 WEIGHT12_2,
                 WEIGHT12_3
+            }
+
+            /// <summary>
+            /// AIテーブルIDごとに作成・上書きを行う（データステータス列は無い）。空の重みは0になる。
+            /// </summary>
+            public override bool ImportDoWork(DataRowCollection rowCollection)
+            {
+                foreach (DataRow row in rowCollection)
+                {
+                    int? aiTableId = row[(int)Column.AI_TABLE_ID].ToInt32();
+
+                    //レコードを読み飛ばし
+                    if (!aiTableId.HasValue || aiTableId.Value <= 0)
+                        continue;
+
+                    var docAiTableEntity = DocMonsterDash.Instance.DocAiTableEntityList.Find(_docAiTableEntity => _docAiTableEntity.Id == aiTableId.Value);
+                    if (docAiTableEntity == null)
+                    {
+                        docAiTableEntity = DocMonsterDash.Instance.CreateNewDocAiTableEntity();
+                        DocMonsterDash.Instance.DocAiTableEntityList.Add(docAiTableEntity);
+                    }
+
+                    var docAiTable = docAiTableEntity.DocAiTable;
+                    docAiTable.AiTableId = aiTableId.Value;
+                    docAiTableEntity.DocAiTableTextDictionary[ToolDataContainer.LanguageCode].AiTableName = row[(int)Column.AI_TABLE_NAME].ToString().Trim();
+                    docAiTable.ActionSkillEffectTypeCode = (ActionSkillEffectTypeCode?)row[(int)Column.ACTION_SKILL_EFFECT_TYPE_CODE].ToInt32() ?? ActionSkillEffectTypeCode.UNKNOWN;
+
+                    var aiParam = new AiParam();
+                    aiParam.Weight01_1 = (int?)row[(int)Column.WEIGHT01_1].ToInt32() ?? 0;
+                    aiParam.Weight01_2 = (int?)row[(int)Column.WEIGHT01_2].ToInt32() ?? 0;
+                    aiParam.Weight01_3 = (int?)row[(int)Column.WEIGHT01_3].ToInt32() ?? 0;
+                    aiParam.Weight01_4 = (int?)row[(int)Column.WEIGHT01_4].ToInt32() ?? 0;
+                    aiParam.Weight01_5 = (int?)row[(int)Column.WEIGHT01_5].ToInt32() ?? 0;
+                    aiParam.Weight02_1 = (int?)row[(int)Column.WEIGHT02_1].ToInt32() ?? 0;
+                    aiParam.Weight02_2 = (int?)row[(int)Column.WEIGHT02_2].ToInt32() ?? 0;
+                    aiParam.Weight02_3 = (int?)row[(int)Column.WEIGHT02_3].ToInt32() ?? 0;
+                    aiParam.Weight02_4 = (int?)row[(int)Column.WEIGHT02_4].ToInt32() ?? 0;
+                    aiParam.Weight02_5 = (int?)row[(int)Column.WEIGHT02_5].ToInt32() ?? 0;
+                    aiParam.Weight03_1 = (int?)row[(int)Column.WEIGHT03_1].ToInt32() ?? 0;
+                    aiParam.Weight03_2 = (int?)row[(int)Column.WEIGHT03_2].ToInt32() ?? 0;
+                    aiParam.Weight03_3 = (int?)row[(int)Column.WEIGHT03_3].ToInt32() ?? 0;
+                    aiParam.Weight03_4 = (int?)row[(int)Column.WEIGHT03_4].ToInt32() ?? 0;
+                    aiParam.Weight04_1 = (int?)row[(int)Column.WEIGHT04_1].ToInt32() ?? 0;
+                    aiParam.Weight04_2 = (int?)row[(int)Column.WEIGHT04_2].ToInt32() ?? 0;
+                    aiParam.Weight04_3 = (int?)row[(int)Column.WEIGHT04_3].ToInt32() ?? 0;
+                    aiParam.Weight04_4 = (int?)row[(int)Column.WEIGHT04_4].ToInt32() ?? 0;
+                    aiParam.Weight04_5 = (int?)row[(int)Column.WEIGHT04_5].ToInt32() ?? 0;
+                    aiParam.Weight05_1 = (int?)row[(int)Column.WEIGHT05_1].ToInt32() ?? 0;
+                    aiParam.Weight05_2 = (int?)row[(int)Column.WEIGHT05_2].ToInt32() ?? 0;
+                    aiParam.Weight05_3 = (int?)row[(int)Column.WEIGHT05_3].ToInt32() ?? 0;
+                    aiParam.Weight05_4 = (int?)row[(int)Column.WEIGHT05_4].ToInt32() ?? 0;
+                    aiParam.Weight06_1 = (int?)row[(int)Column.WEIGHT06_1].ToInt32() ?? 0;
+                    aiParam.Weight06_2 = (int?)row[(int)Column.WEIGHT06_2].ToInt32() ?? 0;
+                    aiParam.Weight06_3 = (int?)row[(int)Column.WEIGHT06_3].ToInt32() ?? 0;
+                    aiParam.Weight06_4 = (int?)row[(int)Column.WEIGHT06_4].ToInt32() ?? 0;
+                    aiParam.Weight07_1 = (int?)row[(int)Column.WEIGHT07_1].ToInt32() ?? 0;
+                    aiParam.Weight07_2 = (int?)row[(int)Column.WEIGHT07_2].ToInt32() ?? 0;
+                    aiParam.Weight07_3 = (int?)row[(int)Column.WEIGHT07_3].ToInt32() ?? 0;
+                    aiParam.Weight07_4 = (int?)row[(int)Column.WEIGHT07_4].ToInt32() ?? 0;
+                    aiParam.Weight08_1 = (int?)row[(int)Column.WEIGHT08_1].ToInt32() ?? 0;
+                    aiParam.Weight08_2 = (int?)row[(int)Column.WEIGHT08_2].ToInt32() ?? 0;
+                    aiParam.Weight08_3 = (int?)row[(int)Column.WEIGHT08_3].ToInt32() ?? 0;
+                    aiParam.Weight08_4 = (int?)row[(int)Column.WEIGHT08_4].ToInt32() ?? 0;
+                    aiParam.Weight09_1 = (int?)row[(int)Column.WEIGHT09_1].ToInt32() ?? 0;
+                    aiParam.Weight10_1 = (int?)row[(int)Column.WEIGHT10_1].ToInt32() ?? 0;
+                    aiParam.Weight11_1 = (int?)row[(int)Column.WEIGHT11_1].ToInt32() ?? 0;
+                    aiParam.Weight11_2 = (int?)row[(int)Column.WEIGHT11_2].ToInt32() ?? 0;
+                    aiParam.Weight11_3 = (int?)row[(int)Column.WEIGHT11_3].ToInt32() ?? 0;
+                    aiParam.Weight12_1 = (int?)row[(int)Column.WEIGHT12_1].ToInt32() ?? 0;
+                    aiParam.Weight12_2 = (int?)row[(int)Column.WEIGHT12_2].ToInt32() ?? 0;
+                    aiParam.Weight12_3 = (int?)row[(int)Column.WEIGHT12_3].ToInt32() ?? 0;
+                    docAiTable.AiParam = aiParam;
+                }
+
+                return true;
             }
         }
     }

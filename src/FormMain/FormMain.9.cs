@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Gallerex.Mgs.Tool;
 using Gallerex.Sdk;
 using Gallerex.Sdk.Forms;
 using Gallerex.MonsterDash.Documents;

@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 
 using Gallerex.MonsterDash.Codes;
 using Gallerex.MonsterDash.Documents;
-using Gallerex.MonsterDash.Util;
 using Gallerex.Sdk;
 using Gallerex.Sdk.Codes;
 

@@ -4,7 +4,6 @@ using Gallerex.Sdk.Codes;
 using Gallerex.Sdk.Documents;
 using Gallerex.MonsterDash.Codes;
 using Gallerex.MonsterDash.Documents;
-using Gallerex.MonsterDash.Views;
 
 namespace Gallerex.MonsterDash.FormMain
 {

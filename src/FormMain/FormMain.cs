@@ -18,11 +18,6 @@ public partial class FormMain : System.Windows.Forms.Form
 	/// assigned.
 	/// </summary>
 	private string documentFilePath;
-	/// <summary>
-	/// Container field of the usual Windows Forms designer pattern, through which designer-created
-	/// components are disposed along with the form.
-	/// </summary>
-	private System.ComponentModel.IContainer components;
 	private System.Windows.Forms.MenuStrip menuStrip;
 	private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_File;
 	private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_NewDocument;
@@ -609,16 +604,6 @@ public partial class FormMain : System.Windows.Forms.Form
 	private DocCampaignEntityListViewAgent docCampaignEntityListViewAgent;
 	private DocRewardBoxEntityListViewItemComparator docRewardBoxEntityListViewItemComparator;
 	private DocRewardBoxEntityListViewAgent docRewardBoxEntityListViewAgent;
-	private DocRewardEntityListViewItemComparator docRewardEntityListViewItemComparator;
-	private DocRewardEntityListViewAgent docRewardEntityListViewAgent;
-	private DocLandformEntityListViewItemComparator docLandformEntityListViewItemComparator;
-	private DocLandformEntityListViewAgent docLandformEntityListViewAgent;
-	private DocGachaEntityListViewItemComparator docGachaEntityListViewItemComparator;
-	private DocGachaEntityListViewAgent docGachaEntityListViewAgent;
-	private DocCourseEntityListViewItemComparator docCourseEntityListViewItemComparator;
-	private DocCourseEntityListViewAgent docCourseEntityListViewAgent;
-	private DocActionSkillEntityListViewItemComparator docActionSkillEntityListViewItemComparator;
-	private DocActionSkillEntityListViewAgent docActionSkillEntityListViewAgent;
 	/// <summary>
 	/// The evolution branch list has an agent but no comparator field, unlike every other list
 	/// here.
@@ -630,14 +615,6 @@ public partial class FormMain : System.Windows.Forms.Form
 	private DocGameDesignEntityListViewAgent docGameDesignEntityListViewAgent;
 	private DocRivalEntityListViewItemComparator docRivalEntityListViewItemComparator;
 	private DocRivalEntityListViewAgent docRivalEntityListViewAgent;
-	private DocPassiveSkillEntityListViewItemComparator docPassiveSkillEntityListViewItemComparator;
-	private DocPassiveSkillEntityListViewAgent docPassiveSkillEntityListViewAgent;
-	private DocLeaderSkillEntityListViewItemComparator docLeaderSkillEntityListViewItemComparator;
-	private DocLeaderSkillEntityListViewAgent docLeaderSkillEntityListViewAgent;
-	private DocExpTableEntityListViewItemComparator docExpTableEntityListViewItemComparator;
-	private DocExpTableEntityListViewAgent docExpTableEntityListViewAgent;
-	private DocMonsterEntityListViewItemComparator docMonsterEntityListViewItemComparator;
-	private DocMonsterEntityListViewAgent docMonsterEntityListViewAgent;
 	/// <summary>
 	/// Form-level flag that starts false. Its name and type are all that is declared here.
 	/// </summary>

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using Gallerex.Sdk;
 using Gallerex.Sdk.Util;
-using Gallerex.Sdk.Controls;
 using Gallerex.Sdk.Codes;
 using Gallerex.MonsterDash.MonsterDashUtil;
 using Gallerex.MonsterDash.Codes;

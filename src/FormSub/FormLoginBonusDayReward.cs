@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Gallerex.Sdk.Forms;
 using Gallerex.Sdk.Util;
 using Gallerex.MonsterDash.Documents;
-using Gallerex.MonsterDash.Documents.DocLoginBonus;
+using static Gallerex.MonsterDash.Documents.DocLoginBonus;
 
 namespace Gallerex.MonsterDash.FormSub {
 	/// <summary>

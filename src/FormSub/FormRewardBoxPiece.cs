@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Gallerex.MonsterDash.Documents;
 using Gallerex.MonsterDash.MonsterDashUtil;
-using Gallerex.Sdk.Interface;
 using Gallerex.Sdk.Util;
 
 namespace Gallerex.MonsterDash.FormSub

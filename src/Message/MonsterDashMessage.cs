@@ -1,0 +1,131 @@
+using System.Collections.Generic;
+
+namespace Gallerex.MonsterDash.Message
+{
+	/// <summary>
+	/// モンスターダッシュのメッセージ(コードから文言を引く)
+	/// </summary>
+	public class MonsterDashMessage
+	{
+		/// <summary>
+		/// コードに対応する文言を返す。{0} などを含む文言は呼び出し側で string.Format する。
+		/// </summary>
+		public string GetMessage(MonsterDashMessageCode messageCode)
+		{
+			return messageDictionary[messageCode];
+		}
+
+		/// <summary>
+		/// 文言(日本語)
+		/// </summary>
+		static readonly Dictionary<MonsterDashMessageCode, string> messageDictionary = new Dictionary<MonsterDashMessageCode, string>
+		{
+			{ MonsterDashMessageCode.NONE, "" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_EFFECT_DURATION, "効果時間(秒)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SPEED_UP_RATE, "スピードアップ率" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SPEED_UP_RATE_1ST, "スピードアップ率(1位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SPEED_UP_RATE_2ND, "スピードアップ率(2位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SPEED_UP_RATE_3RD, "スピードアップ率(3位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SPEED_UP_RATE_4TH, "スピードアップ率(4位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SPEED_DOWN_RATE, "スピードダウン率" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SPEED_DOWN_RATE_1ST, "スピードダウン率(1位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SPEED_DOWN_RATE_2ND, "スピードダウン率(2位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SPEED_DOWN_RATE_3RD, "スピードダウン率(3位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SPEED_DOWN_RATE_4TH, "スピードダウン率(4位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_STAMINA_COST_UP_RATE, "スタミナ消費アップ率" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_STAMINA_COUSUME_INCREASE_RATE, "スタミナ消費増加率" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_STAMINA_DOWN_RATE, "スタミナダウン率" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_STAMINA_DOWN_RATE_1ST, "スタミナダウン率(1位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_STAMINA_DOWN_RATE_2ND, "スタミナダウン率(2位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_STAMINA_DOWN_RATE_3RD, "スタミナダウン率(3位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_STAMINA_DOWN_RATE_4TH, "スタミナダウン率(4位)" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_STAMINA_DRAIN_RATE, "スタミナ吸収率" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_STAMINA_RECOVERY_FACTOR, "スタミナ回復係数" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_STAMINA_RECOVERY_RATE, "スタミナ回復率" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SKILL_GAUGE_RECOVERY_FACTOR, "スキルゲージ回復係数" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SKILL_GAUGE_RECOVERY_RATE, "スキルゲージ回復率" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SKILL_GAUGE_DECREASE_RATE, "スキルゲージ減少率" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_ATTRIBUTE_MATCH, "地形適性" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_ATTRIBUTE_MATCH_UP, "地形適性アップ段階" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_ATTRIBUTE_MATCH_DOWN, "地形適性ダウン段階" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SHIELD_COUNT, "シールド回数" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SWITCH_BLOCK_RANGE, "切り替え封印範囲" },
+			{ MonsterDashMessageCode.ACTION_SKILL_PARAM_SKILL_OR_SWITCH, "封印対象" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_STAMINA_RECOVERY_UP_RATE, "スタミナ回復アップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_SKILL_RECOVERY_UP_RATE, "スキルゲージ回復アップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_GUTS_UP_RATE, "ガッツアップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_SKILL_EFFECT_TIME_BONUS_RATE, "スキル効果時間ボーナス率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_SKILL_EFFECT_UP_BONUS_RATE, "スキル効果アップボーナス率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_POWER_UP_RATE, "パワーアップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_ANTI_SPEED_DOWN_RATE, "失速耐性率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_NICE_TOUCH_EFFECT_UP_RATE, "ナイスタッチ効果アップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_NICE_TOUCH_SUCCESS_RANGE_UP_RATE, "ナイスタッチ成功範囲アップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_RECOVERY_UP_RATE, "回復アップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_SPEED_UP_RATE, "スピードアップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_DROP_RATE_UP_RATE, "ドロップ率アップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_EXP_UP_RATE, "経験値アップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_GOLD_UP, "ゴールドアップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_HONOR_POINT_UP_RATE, "名誉点アップ率" },
+			{ MonsterDashMessageCode.LEADER_SKILL_PARAM_TEAMWORK_SPEED_UP_RATE, "チームワークスピードアップ率" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_STAMINA_RECOVERY_RATE, "体力回復率" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_POWER_UP, "攻撃力アップ値" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_DASH_UP, "ダッシュアップ値" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_QUICK_BRAKING_CALM, "急制動の落ち着き値" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_ANTI_RATE, "無効率" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_EXP_UP_RATE, "経験値アップ率" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_GOLD_UP_RATE, "ゴールドアップ率" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_HONOR_POINT_UP_RATE, "名誉点アップ率" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_REWARD_BOX_DROP_RATE_UP_RATE, "レアドロップ率アップ率" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_START_DASH_UP_EFFECT_UP_RATE, "スタートダッシュ効果アップ率" },
+			{ MonsterDashMessageCode.PASSIVE_SKILL_PARAM_START_DASH_UP_EFFECT_RANGE_UP_RATE, "スタートダッシュ範囲アップ率" },
+			{ MonsterDashMessageCode.CHECK_POINT_ITEM_PARAM_SKILL_GAUGE_RECOVERY_RATE, "スキルゲージ回復率" },
+			{ MonsterDashMessageCode.CHECK_POINT_ITEM_PARAM_STAMINA_RECOVERY_RATE, "スタミナ回復率" },
+			{ MonsterDashMessageCode.CHECK_POINT_ITEM_PARAM_SPEED_UP_RATE, "スピードアップ率" },
+			{ MonsterDashMessageCode.CHECK_POINT_ITEM_PARAM_EFFECT_DURATION, "効果時間(秒)" },
+			{ MonsterDashMessageCode.CHECK_POINT_ITEM_PARAM_EFFECT_AREA, "効果範囲" },
+			{ MonsterDashMessageCode.CHECK_POINT_ITEM_PARAM_STAMINA_DOWN_RATE, "スタミナダウン率" },
+			{ MonsterDashMessageCode.MISSION_PARAM_TOTAL_LOGIN_COUNT, "累計ログイン回数" },
+			{ MonsterDashMessageCode.MISSION_PARAM_PLAYER_RANK, "プレイヤーランク" },
+			{ MonsterDashMessageCode.MISSION_PARAM_PLAYER_LEVEL, "プレイヤーレベル" },
+			{ MonsterDashMessageCode.MISSION_PARAM_MULTI_PLAY_ENTRY_COUNT, "マルチプレイ参加回数" },
+			{ MonsterDashMessageCode.MISSION_PARAM_MULTI_PLAY_WIN_COUNT, "マルチプレイ勝利回数" },
+			{ MonsterDashMessageCode.MISSION_PARAM_MULTI_PLAY_BREAK_COUNT, "マルチプレイ撃破回数" },
+			{ MonsterDashMessageCode.MISSION_PARAM_BEASTIARY_COUNT, "図鑑登録数" },
+			{ MonsterDashMessageCode.MISSION_PARAM_MONSTER_EVOLUTION_COUNT, "進化回数" },
+			{ MonsterDashMessageCode.MISSION_PARAM_FRIEND_COUNT, "フレンド数" },
+			{ MonsterDashMessageCode.MISSION_PARAM_GOLD_TROPHY_COUNT, "金トロフィー獲得数" },
+			{ MonsterDashMessageCode.MISSION_PARAM_INVITE_FRIEND_COUNT, "友達招待数" },
+			{ MonsterDashMessageCode.REWARD_PARAM_CRYSTAL, "クリスタル数" },
+			{ MonsterDashMessageCode.REWARD_PARAM_GOLD, "ゴールド" },
+			{ MonsterDashMessageCode.REWARD_PARAM_GACHA_POINT, "ガチャポイント" },
+			{ MonsterDashMessageCode.REWARD_PARAM_EXP, "経験値" },
+			{ MonsterDashMessageCode.REWARD_PARAM_MEDAL, "メダル数" },
+			{ MonsterDashMessageCode.USER_SEGMENT_CHECKBOX_TOTAL_LOGIN_COUNT, "累計ログイン回数" },
+			{ MonsterDashMessageCode.USER_SEGMENT_CHECKBOX_ELAPSE_DAYS, "経過日数" },
+			{ MonsterDashMessageCode.USER_SEGMENT_CHECKBOX_PLAYER_LEVEL, "プレイヤーレベル" },
+			{ MonsterDashMessageCode.USER_SEGMENT_CHECKBOX_PLAYER_SUB_RANK, "プレイヤーサブランク" },
+			{ MonsterDashMessageCode.USER_SEGMENT_CHECKBOX_PLATFORM, "プラットフォーム" },
+			{ MonsterDashMessageCode.GACHA_MONSTER_GROUP_LABEL, "モンスターグループ名" },
+			{ MonsterDashMessageCode.LABEL_EVOLUTION_LINE_NAME_FORM, "進化系統名" },
+			{ MonsterDashMessageCode.MSG_REMOVE_STAGE, "ステージを削除しますか？" },
+			{ MonsterDashMessageCode.MSG_REMOVE_RACE_SERIES, "レースシリーズを削除しますか？" },
+			{ MonsterDashMessageCode.MSG_REMOVE_EVOLUTION_LINE, "進化系統を削除しますか？" },
+			{ MonsterDashMessageCode.MSG_CONFIRM_REMOVE_TIP, "チップを削除しますか？" },
+			{ MonsterDashMessageCode.MSG_CONFIRM_REMOVE_CHECK_POINT, "チェックポイントを削除しますか？" },
+			{ MonsterDashMessageCode.MSG_STAGE_UPDATE_DB_INVALID_DATA, "不正なデータがあるため、DBを更新できません。" },
+			{ MonsterDashMessageCode.MSG_STAGE_UPDATE_DB_NOT_SELECTED, "ステージが選択されていません。" },
+			{ MonsterDashMessageCode.MSG_ERR_COURSE_FORM_ILLEGAL_COURSE, "コースの配置が正しくありません。" },
+			{ MonsterDashMessageCode.MSG_ERR_EVOLUTION_BRANCH_SAME_MONSTER, "進化元と進化先に同じモンスターは指定できません。" },
+			{ MonsterDashMessageCode.MSG_ERR_GACHA_MONSTER_GROUP_DUPLICATE, "モンスター(ID:{0})が複数のモンスターグループに登録されています。" },
+			{ MonsterDashMessageCode.MSG_ERR_GACHA_MONSTER_GROUP_LAYOUT, "モンスターグループに振り分けられていないモンスターがあります。" },
+			{ MonsterDashMessageCode.MSG_ERR_GACHA_DUPLICATE_POINT_CRYSTAL_MEDAL, "ガチャポイント・クリスタル・メダルは1つだけ設定してください。" },
+			{ MonsterDashMessageCode.MSG_ERR_INVITE_FRIEND_ILLEGAL_INVITE_FRIEND, "招待人数の最小が最大を超えています。" },
+			{ MonsterDashMessageCode.MSG_ERR_INVITE_FRIEND_DUPLICATE_INVITE_FRIEND_RANGE, "招待人数の範囲が重複しています。" },
+			{ MonsterDashMessageCode.MSG_ERR_REWARD_BOX_PIECE_NONE, "報酬が1つも登録されていません。" },
+			{ MonsterDashMessageCode.MSG_ERR_REWARD_BOX_PIECE_TOTAL_RATE, "報酬の確率の合計が100%ではありません。(合計:{0}%)" },
+			{ MonsterDashMessageCode.MSG_ERR_RIVAL_MONSTER, "モンスターが設定されていないメンバーがいます。" },
+			{ MonsterDashMessageCode.MSG_ERR_SERIAL_CODE_EVENT_ID, "イベントIDが正しくありません。" },
+			{ MonsterDashMessageCode.MSG_ERR_SERIAL_CODE_MAIL_ID, "メールが選択されていません。" },
+		};
+	}
+}

@@ -1,0 +1,40 @@
+namespace Gallerex.MonsterDash.MonsterDashUtil
+{
+	/// <summary>
+	/// 入力欄 小数1・小数2・小数3・小数4・小数5 の設定の組
+	/// </summary>
+	public class FloatFloatFloatFloatFloatPropertySetting
+	{
+		/// <summary>
+		/// コンストラクタ
+		/// </summary>
+		/// <param name="float1PropertySetting">1番目の小数入力欄の設定</param>
+		/// <param name="float2PropertySetting">2番目の小数入力欄の設定</param>
+		/// <param name="float3PropertySetting">3番目の小数入力欄の設定</param>
+		/// <param name="float4PropertySetting">4番目の小数入力欄の設定</param>
+		/// <param name="float5PropertySetting">5番目の小数入力欄の設定</param>
+		public FloatFloatFloatFloatFloatPropertySetting(FloatPropertySetting float1PropertySetting, FloatPropertySetting float2PropertySetting, FloatPropertySetting float3PropertySetting, FloatPropertySetting float4PropertySetting, FloatPropertySetting float5PropertySetting)
+		{
+			this.Float1PropertySetting = float1PropertySetting;
+			this.Float2PropertySetting = float2PropertySetting;
+			this.Float3PropertySetting = float3PropertySetting;
+			this.Float4PropertySetting = float4PropertySetting;
+			this.Float5PropertySetting = float5PropertySetting;
+		}
+
+		/// <summary>1番目の小数入力欄の設定</summary>
+		public FloatPropertySetting Float1PropertySetting { get; private set; }
+
+		/// <summary>2番目の小数入力欄の設定</summary>
+		public FloatPropertySetting Float2PropertySetting { get; private set; }
+
+		/// <summary>3番目の小数入力欄の設定</summary>
+		public FloatPropertySetting Float3PropertySetting { get; private set; }
+
+		/// <summary>4番目の小数入力欄の設定</summary>
+		public FloatPropertySetting Float4PropertySetting { get; private set; }
+
+		/// <summary>5番目の小数入力欄の設定</summary>
+		public FloatPropertySetting Float5PropertySetting { get; private set; }
+	}
+}

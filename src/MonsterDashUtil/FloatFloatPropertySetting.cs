@@ -1,0 +1,25 @@
+namespace Gallerex.MonsterDash.MonsterDashUtil
+{
+	/// <summary>
+	/// 入力欄 小数1・小数2 の設定の組
+	/// </summary>
+	public class FloatFloatPropertySetting
+	{
+		/// <summary>
+		/// コンストラクタ
+		/// </summary>
+		/// <param name="float1PropertySetting">1番目の小数入力欄の設定</param>
+		/// <param name="float2PropertySetting">2番目の小数入力欄の設定</param>
+		public FloatFloatPropertySetting(FloatPropertySetting float1PropertySetting, FloatPropertySetting float2PropertySetting)
+		{
+			this.Float1PropertySetting = float1PropertySetting;
+			this.Float2PropertySetting = float2PropertySetting;
+		}
+
+		/// <summary>1番目の小数入力欄の設定</summary>
+		public FloatPropertySetting Float1PropertySetting { get; private set; }
+
+		/// <summary>2番目の小数入力欄の設定</summary>
+		public FloatPropertySetting Float2PropertySetting { get; private set; }
+	}
+}
