@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Gallerex.MonsterDash;
+using Gallerex.MonsterDash.Documents;
+
+namespace MonsterDash.Tests
+{
+    /// <summary>
+    /// The main window opened on a given document, as a designer opens it: the document lies
+    /// beside the program as monster-dash.xml when the window starts.
+    /// </summary>
+    sealed class MainWindow : IDisposable
+    {
+        public readonly Gallerex.MonsterDash.FormMain.FormMain Form;
+
+        public MainWindow(DocMonsterDash doc = null)
+        {
+            string path = Path.Combine(Program.StartUpPath, "monster-dash.xml");
+            (doc ?? DocMonsterDash.CreateNewDocument()).Save<DocMonsterDash>(path);
+            try
+            {
+                Form = new Gallerex.MonsterDash.FormMain.FormMain();
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        public static DocMonsterDash Doc => DocMonsterDash.Instance;
+
+        /// <summary>Selects the tab pages by field name, outer first (e.g. "tabPage_Skill", "tabPage_ActionSkill").</summary>
+        public void Tabs(params string[] pages)
+        {
+            foreach (var name in pages)
+            {
+                var page = Ui.Field<TabPage>(Form, name);
+                ((TabControl)page.Parent).SelectedTab = page;
+            }
+            Application.DoEvents();
+        }
+
+        public ListView List(string name) => Ui.Field<ListView>(Form, name);
+
+        /// <summary>Selects the rows of a virtual list view.</summary>
+        public void Select(string listView, params int[] rows)
+        {
+            var list = List(listView);
+            list.SelectedIndices.Clear();
+            foreach (var r in rows) list.SelectedIndices.Add(r);
+        }
+
+        /// <summary>Presses a tool strip button or menu item by field name, answering the dialogs it opens.</summary>
+        public void Press(string item, params Action<Form>[] answers)
+        {
+            Ui.Modal(() => Ui.Field<ToolStripItem>(Form, item).PerformClick(), answers);
+        }
+
+        /// <summary>Double-clicks a list view (its DoubleClick handler), answering the dialogs it opens.</summary>
+        public void DoubleClick(string listView, params Action<Form>[] answers)
+        {
+            Ui.Modal(() => Ui.Call(Form, listView + "_DoubleClick", List(listView), EventArgs.Empty), answers);
+        }
+
+        /// <summary>The text of a cell of a virtual list view, as the list shows it.</summary>
+        public string Cell(string listView, int row, int column)
+        {
+            var e = new RetrieveVirtualItemEventArgs(row);
+            Ui.Call(Form, listView + "_RetrieveVirtualItem", List(listView), e);
+            return e.Item.SubItems[column].Text;
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+        }
+    }
+}
