@@ -35,6 +35,7 @@ namespace Gallerex.MonsterDash.FormSub
 			this.multiPlayWinBonusRewardId.Id = docMultiPlayWinBonusReward.MultiPlayWinBonusRewardId;
 			this.dataStatusCode.Code = docMultiPlayWinBonusReward.DataStatusCode;
 			this.memo.Value = docMultiPlayWinBonusReward.Memo;
+			this.rewardId.Id = -1;
 
 			// 行は写しにして、Cancel では元の並びが変わらないようにする.
 			foreach (DocMultiPlayWinBonusReward.MultiPlayReward multiPlayReward in docMultiPlayWinBonusReward.MultiPlayRewardList)

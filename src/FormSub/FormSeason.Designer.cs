@@ -167,13 +167,13 @@ namespace Gallerex.MonsterDash.FormSub
 			// columnHeader_MailId
 			// 
 			this.columnHeader_MailId.Text = "メール";
-			this.columnHeader_MailId.Width = 180;
+			this.columnHeader_MailId.Width = 160;
 			// 
 			// columnHeader_HonorPointBonus
 			// 
 			this.columnHeader_HonorPointBonus.Text = "名誉ポイントボーナス";
 			this.columnHeader_HonorPointBonus.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.columnHeader_HonorPointBonus.Width = 100;
+			this.columnHeader_HonorPointBonus.Width = 120;
 			// 
 			// button_Ok
 			// 

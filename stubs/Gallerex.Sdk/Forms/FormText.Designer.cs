@@ -1,3 +1,4 @@
+// メーカーの SDK (Gallerex.Sdk) の代わりをする実装です。呼び出し側が使うメンバーだけを持ちます。
 namespace Gallerex.Sdk.Forms
 {
 	partial class FormText

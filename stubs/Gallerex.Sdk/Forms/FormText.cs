@@ -1,9 +1,9 @@
+// メーカーの SDK (Gallerex.Sdk) の代わりをする実装です。呼び出し側が使うメンバーだけを持ちます。
 using System;
 using System.Windows.Forms;
 
 using Gallerex.Sdk.Util;
 
-// 呼び出し元（FormMain.5.cs と FormGacha.cs）の両方から見える名前空間に置く.
 namespace Gallerex.Sdk.Forms
 {
 	/// <summary>
