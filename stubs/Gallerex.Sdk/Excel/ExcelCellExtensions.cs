@@ -12,7 +12,7 @@ namespace Gallerex.Sdk.Excel
 	{
 		/// <summary>
 		/// セル値を整数にする. 代入先の型 (int?, int, float, bool, 列挙型 …) に変わる.
-		/// 空や数値でなければ null で, null を null 非許容の型へ変えると InvalidOperationException.
+		/// 空や数値でなければ null で, null 非許容の型へはキャストなら InvalidOperationException, 代入なら既定値.
 		/// </summary>
 		public static dynamic ToInt32(this object value)
 		{
@@ -66,11 +66,19 @@ namespace Gallerex.Sdk.Excel
 				Type type = Nullable.GetUnderlyingType(binder.Type) ?? binder.Type;
 				if (!this.number.HasValue)
 				{
-					if (binder.Type.IsValueType && type == binder.Type)
+					if (!binder.Type.IsValueType || type != binder.Type)
+					{
+						result = null;
+					}
+					else if (binder.Explicit)
 					{
 						throw new InvalidOperationException("セルに数値がありません");
 					}
-					result = null;
+					else
+					{
+						// 代入では既定値: 列挙型は -1 (未設定) があればそれ
+						result = type.IsEnum && Enum.IsDefined(type, -1) ? Enum.ToObject(type, -1) : Activator.CreateInstance(type);
+					}
 					return true;
 				}
 				if (type.IsEnum)
