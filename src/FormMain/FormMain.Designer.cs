@@ -265,11 +265,11 @@ namespace Gallerex.MonsterDash.FormMain
             }
             else if (tabControl.SelectedTab == tabPage_Reward)
             {
-                if (tabControl.SelectedTab == tabPage_RewardBox)
+                if (tabControl_Reward.SelectedTab == tabPage_RewardBox)
                 {
                     docRewardBoxEntityListViewAgent.OnImportDocument();
                 }
-                else if (tabControl.SelectedTab == tabPage_RewardItem)
+                else if (tabControl_Reward.SelectedTab == tabPage_RewardItem)
                 {
                     docRewardEntityListViewAgent.OnImportDocument();
                 }
@@ -444,11 +444,11 @@ namespace Gallerex.MonsterDash.FormMain
             }
             else if (tabControl.SelectedTab == tabPage_Reward)
             {
-                if (tabControl.SelectedTab == tabPage_RewardBox)
+                if (tabControl_Reward.SelectedTab == tabPage_RewardBox)
                 {
                     docRewardBoxEntityListViewAgent.OnRemoveDocument();
                 }
-                else if (tabControl.SelectedTab == tabPage_RewardItem)
+                else if (tabControl_Reward.SelectedTab == tabPage_RewardItem)
                 {
                     docRewardEntityListViewAgent.OnRemoveDocument();
                 }

@@ -287,6 +287,8 @@ namespace Gallerex.Sdk.Forms
 		/// </summary>
 		private void RefreshListView()
 		{
+			// 選択の解除は古い一覧のうちに (Mono は選択行を仮想項目として読み直す)
+			this.listView.SelectedIndices.Clear();
 			if (this.listViewItemComparator != null && this.listViewItemComparator.SortOrder != SortOrder.None)
 			{
 				// 同じ値の並びが変わらない並べ替え
@@ -304,7 +306,6 @@ namespace Gallerex.Sdk.Forms
 			this.listViewItemList = this.filterDocumentComparator == null
 				? new List<ListViewItem>(this.baseListViewItemList)
 				: this.baseListViewItemList.FindAll(listViewItem => this.filterDocumentComparator(listViewItem.Tag as T, this.filterArgument));
-			this.listView.SelectedIndices.Clear();
 			this.listView.VirtualListSize = this.listViewItemList.Count;
 			this.listView.Invalidate();
 		}
