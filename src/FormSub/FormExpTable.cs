@@ -148,7 +148,7 @@ namespace Gallerex.MonsterDash.FormSub
                     DataGridViewRow currentRow = this.dataGridView_Exp.Rows[e.RowIndex];
                     // A value that is empty, not numeric or beyond int range throws here and falls
                     // to the catch, which reports it as not a number.
-                    int currentExp = int.Parse(e.FormattedValue as string);
+                    int currentExp = int.Parse(Convert.ToString(e.FormattedValue));
 
                     // 範囲チェック
                     if (currentExp < 0 || int.MaxValue < currentExp)
@@ -210,13 +210,14 @@ namespace Gallerex.MonsterDash.FormSub
             int level = 1 + e.RowIndex;
             object value = dataGridViewRow.Cells[e.ColumnIndex].Value;
 
-            // Only committed edits from the text column arrive as strings; the int values written
-            // by the validating handler are skipped, so the chart follows total-column edits only.
-            if (value is string)
+            // Only committed edits of the total column count; the values written into the
+            // per-level column by the validating handler are skipped, so the chart follows
+            // total-column edits only.
+            if (e.ColumnIndex == COLUMN_TOTAL_EXP)
             {
-                // The string already passed CellValidating, so it parses; the total is stored as
+                // The value already passed CellValidating, so it converts; the total is stored as
                 // the level's Exp.
-                int exp = int.Parse(value as string);
+                int exp = Convert.ToInt32(value);
 
                 foreach (DocExpTableLevel docExpTableLevel in this.DocExpTableLevelList)
                 {
