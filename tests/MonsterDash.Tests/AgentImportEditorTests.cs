@@ -1,13 +1,12 @@
 using System;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using Gallerex.MonsterDash.Codes;
 using Gallerex.MonsterDash.Documents;
 using Gallerex.Sdk;
 using Xunit;
+using static MonsterDash.Tests.Ui;
 
 namespace MonsterDash.Tests
 {
@@ -17,43 +16,6 @@ namespace MonsterDash.Tests
     /// </summary>
     public class AgentImportEditorTests
     {
-        static T Control<T>(Form f, string name) where T : Control => (T)Ui.Controls(f).First(c => c.Name == name);
-
-        static string MessageText(Form box) => Ui.Field<string>(box, "msgbox_text");
-
-        /// <summary>A one-sheet .xlsx (inline strings, numbers as numbers; null = empty cell).</summary>
-        static string Xlsx(string sheet, params object[][] rows)
-        {
-            const string ns = "http://schemas.openxmlformats.org/", rel = ns + "officeDocument/2006/relationships";
-            var data = new StringBuilder();
-            for (int r = 0; r < rows.Length; r++)
-            {
-                data.Append("<row r=\"" + (r + 1) + "\">");
-                for (int c = 0; c < rows[r].Length; c++)
-                {
-                    object v = rows[r][c];
-                    string at = " r=\"" + (char)('A' + c) + (r + 1) + "\"";
-                    if (v is string) data.Append("<c" + at + " t=\"inlineStr\"><is><t>" + v + "</t></is></c>");
-                    else if (v != null) data.Append("<c" + at + "><v>" + Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture) + "</v></c>");
-                }
-                data.Append("</row>");
-            }
-            var parts = new[]
-            {
-                ("[Content_Types].xml", "<Types xmlns=\"" + ns + "package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>"),
-                ("_rels/.rels", "<Relationships xmlns=\"" + ns + "package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + rel + "/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>"),
-                ("xl/workbook.xml", "<workbook xmlns=\"" + ns + "spreadsheetml/2006/main\" xmlns:r=\"" + rel + "\"><sheets><sheet name=\"" + sheet + "\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>"),
-                ("xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"" + ns + "package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + rel + "/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>"),
-                ("xl/worksheets/sheet1.xml", "<worksheet xmlns=\"" + ns + "spreadsheetml/2006/main\"><sheetData>" + data + "</sheetData></worksheet>"),
-            };
-            string path = Path.Combine(Ui.TempDir(), "master.xlsx");
-            using (var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
-                foreach (var (name, xml) in parts)
-                    using (var w = new StreamWriter(zip.CreateEntry(name).Open(), new UTF8Encoding(false)))
-                        w.Write("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>" + xml);
-            return path;
-        }
-
         /// <summary>The landform sheet's header row (15 columns, as LandformExcelImportTask reads them).</summary>
         static readonly object[] Header = { "LandId", "データステータス", "ランド名", "属性", "モデル", "地形エフェクト種別", "地形パルスレート",
             "属性一致ボーナス", "パワー", "加速", "グリップ", "スタミナ減少時間", "スキル回復速度", "根性", "速さ" };

@@ -8,6 +8,7 @@ using Gallerex.MonsterDash.Documents;
 using Gallerex.Sdk.Codes;
 using Newtonsoft.Json;
 using Xunit;
+using static MonsterDash.Tests.Ui;
 
 namespace MonsterDash.Tests
 {
@@ -18,8 +19,6 @@ namespace MonsterDash.Tests
     public class MonsterTabTests
     {
         const LanguageCode Ja = LanguageCode.Japanese;
-
-        static T Control<T>(Control root, string name) where T : Control => (T)Ui.Controls(root).First(c => c.Name == name);
 
         /// <summary>Selects the combo box item whose code (DocCode.code) is the given one.</summary>
         static void Pick(Form f, string name, object code)

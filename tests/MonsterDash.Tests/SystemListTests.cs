@@ -2,13 +2,12 @@ using System.Linq;
 using System.Windows.Forms;
 using Gallerex.MonsterDash.Codes;
 using Xunit;
+using static MonsterDash.Tests.Ui;
 
 namespace MonsterDash.Tests
 {
     public class SystemListTests
     {
-        static T Control<T>(Form f, string name) where T : Control => (T)Ui.Controls(f).First(c => c.Name == name);
-
         [Fact]
         public void BannerTabCreatesEditsAndRemovesBanners()
         {

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.IO.Compression;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 
 namespace MonsterDash.Tests
@@ -86,6 +88,44 @@ namespace MonsterDash.Tests
                 if (f != null) return f;
             }
             throw new MissingFieldException(name);
+        }
+
+        public static T Control<T>(Control root, string name) where T : Control => (T)Controls(root).First(c => c.Name == name);
+
+        /// <summary>The text of a message box (Mono's MessageBoxForm).</summary>
+        public static string MessageText(Form box) => Field<string>(box, "msgbox_text");
+
+        /// <summary>A one-sheet .xlsx (inline strings, numbers as numbers; null = empty cell).</summary>
+        public static string Xlsx(string sheet, params object[][] rows)
+        {
+            const string ns = "http://schemas.openxmlformats.org/", rel = ns + "officeDocument/2006/relationships";
+            var data = new StringBuilder();
+            for (int r = 0; r < rows.Length; r++)
+            {
+                data.Append("<row r=\"" + (r + 1) + "\">");
+                for (int c = 0; c < rows[r].Length; c++)
+                {
+                    object v = rows[r][c];
+                    string at = " r=\"" + (char)('A' + c) + (r + 1) + "\"";
+                    if (v is string) data.Append("<c" + at + " t=\"inlineStr\"><is><t>" + v + "</t></is></c>");
+                    else if (v != null) data.Append("<c" + at + "><v>" + Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture) + "</v></c>");
+                }
+                data.Append("</row>");
+            }
+            var parts = new[]
+            {
+                ("[Content_Types].xml", "<Types xmlns=\"" + ns + "package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>"),
+                ("_rels/.rels", "<Relationships xmlns=\"" + ns + "package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + rel + "/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>"),
+                ("xl/workbook.xml", "<workbook xmlns=\"" + ns + "spreadsheetml/2006/main\" xmlns:r=\"" + rel + "\"><sheets><sheet name=\"" + sheet + "\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>"),
+                ("xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"" + ns + "package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + rel + "/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>"),
+                ("xl/worksheets/sheet1.xml", "<worksheet xmlns=\"" + ns + "spreadsheetml/2006/main\"><sheetData>" + data + "</sheetData></worksheet>"),
+            };
+            string path = Path.Combine(TempDir(), "master.xlsx");
+            using (var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
+                foreach (var (name, xml) in parts)
+                    using (var w = new StreamWriter(zip.CreateEntry(name).Open(), new UTF8Encoding(false)))
+                        w.Write("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>" + xml);
+            return path;
         }
 
         /// <summary>A fresh empty folder under the temp directory.</summary>
