@@ -27,10 +27,23 @@ namespace MonsterDash.Tests
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var timer = new Timer { Interval = 30 };
             Exception error = null;
+            DateTime? stray = null;
             timer.Tick += (s, e) =>
             {
-                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !seen.Contains(f));
-                if (form == null || queue.Count == 0) return;
+                // the earliest window first: a window opened while another is still unanswered (a message box raised by its work) waits its turn
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal && !seen.Contains(f));
+                if (form != null && queue.Count == 0)
+                {
+                    // a window no answer expects fails the test after half a minute instead of waiting for ever
+                    stray = stray ?? DateTime.Now;
+                    if (DateTime.Now - stray.Value < TimeSpan.FromSeconds(30)) return;
+                    seen.Add(form);
+                    error = new Exception("unexpected window: " + form.Text);
+                    form.DialogResult = DialogResult.Cancel;
+                    return;
+                }
+                stray = null;
+                if (form == null) return;
                 seen.Add(form);
                 try { queue.Dequeue()(form); }
                 catch (Exception ex) { error = ex; form.DialogResult = DialogResult.Cancel; }
