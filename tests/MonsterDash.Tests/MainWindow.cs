@@ -18,9 +18,10 @@ namespace MonsterDash.Tests
         public MainWindow(DocMonsterDash doc = null)
         {
             // Mono's file dialogs open in the folder they remember (~/.mono/mwf_config, shared by every run) and stop
-            // on a warning when it is gone: start them in the temp folder.
+            // on a warning when it is gone; in a folder with pictures their thumbnail thread can crash the process
+            // once the dialog has closed: start them in an empty folder.
             typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")?.GetMethod("SetValue", new[] { typeof(string), typeof(string), typeof(object) })
-                ?.Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetTempPath() });
+                ?.Invoke(null, new object[] { "FileDialog", "LastFolder", Ui.TempDir() });
             string path = Path.Combine(Program.StartUpPath, "monster-dash.xml");
             (doc ?? DocMonsterDash.CreateNewDocument()).Save<DocMonsterDash>(path);
             try
