@@ -707,8 +707,8 @@ namespace Gallerex.MonsterDash.FormMain
             /// </summary>
             private static Dictionary<int, DocExpTableEntityComparator.Sort> sortDictionary = new Dictionary<int, DocExpTableEntityComparator.Sort>(){
                 { 0, DocExpTableEntityComparator.Sort.EXP_TABLE_ID_ASSENDING},
-                { 1, DocExpTableEntityComparator.Sort.EXP_TABLE_NAME},
-                { 2, DocExpTableEntityComparator.Sort.DATA_STATUS},
+                { 1, DocExpTableEntityComparator.Sort.DATA_STATUS},
+                { 2, DocExpTableEntityComparator.Sort.EXP_TABLE_NAME},
                 };
 
             /// <summary>

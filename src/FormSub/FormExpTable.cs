@@ -154,7 +154,7 @@ namespace Gallerex.MonsterDash.FormSub
                     if (currentExp < 0 || int.MaxValue < currentExp)
                     {
                         currentRow.ErrorText = 
-                            string.Format(ToolMessageContainer.Instance.GetMessage(ToolMessageCode.OUT_OF_RANGE), int.MaxValue, int.MaxValue);
+                            string.Format(ToolMessageContainer.Instance.GetMessage(ToolMessageCode.OUT_OF_RANGE), 0, int.MaxValue);
                         e.Cancel = true;
                     }
 
