@@ -458,27 +458,27 @@ namespace Gallerex.MonsterDash.FormMain
         {
             {
                 "1",
-                Gallerex.MonsterDash.Codes.AttributeMatchCode.MATCH_ONCE_POSSIBLE
+                Gallerex.MonsterDash.Codes.AttributeMatchCode.TripleSet
             },
             {
                 "2",
-                Gallerex.MonsterDash.Codes.AttributeMatchCode.MATCH_CONTINUAL_POSSIBLE
+                Gallerex.MonsterDash.Codes.AttributeMatchCode.DoubleSet
             },
             {
                 "3",
-                Gallerex.MonsterDash.Codes.AttributeMatchCode.MATCH_BEGINNING
+                Gallerex.MonsterDash.Codes.AttributeMatchCode.Advantage
             },
             {
                 "4",
-                Gallerex.MonsterDash.Codes.AttributeMatchCode.MATCH_ALL
+                Gallerex.MonsterDash.Codes.AttributeMatchCode.Disadvantage
             },
             {
                 "5",
-                Gallerex.MonsterDash.Codes.AttributeMatchCode.MATCH_ALL_CONTINUAL_POSSIBLE
+                Gallerex.MonsterDash.Codes.AttributeMatchCode.Strong
             },
             {
                 "6",
-                Gallerex.MonsterDash.Codes.AttributeMatchCode.MATCH_ALL_BEGINNING
+                Gallerex.MonsterDash.Codes.AttributeMatchCode.Weak
             }
         };
 

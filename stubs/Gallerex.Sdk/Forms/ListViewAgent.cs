@@ -135,10 +135,14 @@ namespace Gallerex.Sdk.Forms
 		}
 
 		/// <summary>
-		/// 列見出しのクリックで並べ替える. 同じ列なら昇順と降順を入れ替える.
+		/// 列見出しのクリックで並べ替える. 同じ列なら昇順と降順を入れ替える. 比較のない一覧は並べ替えない.
 		/// </summary>
 		public void OnListViewColumnClick(ColumnClickEventArgs e)
 		{
+			if (this.listViewItemComparator == null)
+			{
+				return;
+			}
 			if (this.listViewItemComparator.Column == e.Column && this.listViewItemComparator.SortOrder == SortOrder.Ascending)
 			{
 				this.listViewItemComparator.SortOrder = SortOrder.Descending;
