@@ -191,8 +191,8 @@ namespace Gallerex.MonsterDash.FormMain
         columnHeader7,
       });
 
-      // Every cloned list view shares the same handlers. Each handler looks up the agent of the
-      // visible tab, not the sender's.
+      // Every cloned list view shares the same handlers. Each handler uses the agent of the list
+      // view that raised it (its Tag).
       listView.ColumnClick         += listView_DummyEvolutionLine_ColumnClick;
       listView.RetrieveVirtualItem += listView_DummyEvolutionLine_RetrieveVirtualItem;
       listView.DoubleClick         += listView_DummyEvolutionLine_DoubleClick;
@@ -371,24 +371,24 @@ namespace Gallerex.MonsterDash.FormMain
     }
 
     /// <summary>
-    /// Virtual-mode callbacks refresh the cached agent each time, because the user may have
-    /// switched tabs since the last call.
+    /// Virtual-mode callbacks take the agent of the list view that raised them: Mono's ListView
+    /// also asks hidden list views, and ones being removed, for their rows.
     /// </summary>
     private void listView_DummyEvolutionLine_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
     {
-      docEvolutionBranchEntityListViewAgent = GetCurrentDocEvolutionBranchEntityListViewAgent();
+      docEvolutionBranchEntityListViewAgent = ((ListView)sender).Tag as DocEvolutionBranchEntityListViewAgent;
       docEvolutionBranchEntityListViewAgent.OnListViewRetrieveVirtualItem(e);
     }
 
     private void listView_DummyEvolutionLine_ColumnClick(object sender, ColumnClickEventArgs e)
     {
-      docEvolutionBranchEntityListViewAgent = GetCurrentDocEvolutionBranchEntityListViewAgent();
+      docEvolutionBranchEntityListViewAgent = ((ListView)sender).Tag as DocEvolutionBranchEntityListViewAgent;
       docEvolutionBranchEntityListViewAgent.OnListViewColumnClick(e);
     }
 
     private void listView_DummyEvolutionLine_DoubleClick(object sender, EventArgs e)
     {
-      docEvolutionBranchEntityListViewAgent = GetCurrentDocEvolutionBranchEntityListViewAgent();
+      docEvolutionBranchEntityListViewAgent = ((ListView)sender).Tag as DocEvolutionBranchEntityListViewAgent;
       docEvolutionBranchEntityListViewAgent.OnListViewDoubleClick();
     }
 
