@@ -27,11 +27,16 @@ namespace Gallerex.MonsterDash.Controls
             // this call or they would wrap null fields.
             this.InitializeComponent();
 
-            // Only the quantity is exposed; comboBox_ItemId has no property wrapper, so its
-            // selection is not bindable from outside. The designer limits the quantity to 0..999
+            // The combo box lists the document's items. The designer limits the quantity to 0..999
             // and starts it at 1.
+            this.ItemIdProperty = new ItemComboBoxProperty(comboBox_ItemId);
             this.NumItemProperty = new IntProperty(numericUpDown_NumItem);
         }
+
+        /// <summary>
+        /// アイテム
+        /// </summary>
+        public ItemComboBoxProperty ItemIdProperty { get; private set; }
 
         /// <summary>
         /// 数量

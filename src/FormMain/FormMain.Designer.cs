@@ -494,6 +494,10 @@ namespace Gallerex.MonsterDash.FormMain
                 {
                     docInviteFriendEntityListViewAgent.OnRemoveDocument();
                 }
+                else if (tabControl_System.SelectedTab == tabPage_Season)
+                {
+                    docSeasonEntityListViewAgent.OnRemoveDocument();
+                }
             }
         }
 

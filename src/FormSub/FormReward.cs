@@ -120,6 +120,9 @@ namespace Gallerex.MonsterDash.FormSub
             }
             else if (docReward.RewardTypeCode == RewardTypeCode.ITEM)
             {
+                var param = JsonConvert.DeserializeObject<DocReward.RewardItem>(docReward.Param);
+                this.rewardItemControl.ItemIdProperty.Id = param.itemId;
+                this.rewardItemControl.NumItemProperty.Value = param.numItem;
             }
             else if (docReward.RewardTypeCode == RewardTypeCode.MONSTER)
             {
@@ -232,7 +235,7 @@ namespace Gallerex.MonsterDash.FormSub
 
         /// <summary>
         /// Serializes the visible panel's values into the shape that the constructor reads back.
-        /// NONE, ITEM and any unlisted type return an empty string.
+        /// NONE and any unlisted type return an empty string.
         /// </summary>
         string MakeParamJson()
         {
@@ -276,6 +279,12 @@ namespace Gallerex.MonsterDash.FormSub
             }
             else if (rewardTypeCode == RewardTypeCode.ITEM)
             {
+                var param = new DocReward.RewardItem()
+                {
+                    itemId = this.rewardItemControl.ItemIdProperty.Id,
+                    numItem = this.rewardItemControl.NumItemProperty.Value
+                };
+                paramJson = JsonConvert.SerializeObject(param);
             }
             else if (rewardTypeCode == RewardTypeCode.MONSTER)
             {
