@@ -24,12 +24,13 @@ namespace Gallerex.MonsterDash.Documents
 		public string RewardTypeCodeName { get { return DocMonsterDash.GetCodeName(x => x.RewardTypeCodeDictionary, this.RewardTypeCode); } }
 
 		#region パラメータ（JSON）
+		// Excel インポートはフィールドの宣言順にパラメータ列を割り当てる（CSV 出力と同じ並び）.
 		public class RewardCrystal { public int crystal; }
 		public class RewardGold { public int gold; }
 		public class RewardGachaPoint { public int gachaPoint; }
 		public class RewardEvolutionGoods { public int evolutionGoodsId; public int numEvolutionGoods; }
 		public class RewardItem { public int itemId; public int numItem; }
-		public class RewardMonster { public int monsterId; public int level; public float speedPowerUp; public float staminaPowerUp; public int actionSkillLevel; public int dash; public int numMonster; }
+		public class RewardMonster { public int monsterId; public int level; public float staminaPowerUp; public float speedPowerUp; public int actionSkillLevel; public int dash; public int numMonster; }
 		public class RewardExp { public int exp; }
 		public class RewardMedal { public int medal; }
 		#endregion
