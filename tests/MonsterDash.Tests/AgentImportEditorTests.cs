@@ -34,42 +34,11 @@ namespace MonsterDash.Tests
             return doc;
         }
 
-        /// <summary>
-        /// Presses the import tool button on the landform tab. The file dialog is answered as a person does it
-        /// under Mono: type the folder and press Open, then the file and Open (Mono's dialog is a DialogForm;
-        /// setting FileName and closing it counts as Cancel, and it refuses a file while its remembered folder
-        /// is missing). Then it takes the offered worksheet and, once the progress window's work has ended,
-        /// hands that window to progress. message gets each message box shown meanwhile (the task's errors).
-        /// </summary>
+        /// <summary>Presses the import tool button on the landform tab (MainWindow.Import).</summary>
         static void Import(MainWindow w, string path, Action<Form> progress, Action<string> message = null)
         {
             w.Tabs("tabPage_Race", "tabPage_Landform");
-            w.Press("toolStripButton_Import",
-                f =>
-                {
-                    var dialog = Ui.Field<CommonDialog>(f, "owner");
-                    foreach (var typed in new[] { Path.GetDirectoryName(path), path })
-                    {
-                        Ui.Field<ComboBox>(dialog, "fileNameComboBox").Text = typed;
-                        Ui.Field<Button>(dialog, "openSaveButton").PerformClick();
-                    }
-                },
-                Ui.Ok(),
-                f =>
-                {
-                    var ok = Ui.OkButton(f);
-                    for (var end = DateTime.Now.AddMinutes(1); !ok.Enabled && DateTime.Now < end; )
-                    {
-                        Application.DoEvents();
-                        var box = Application.OpenForms.Cast<Form>().FirstOrDefault(b => b.GetType().Name == "MessageBoxForm" && b.Visible);
-                        if (box != null)
-                        {
-                            message?.Invoke(MessageText(box));
-                            box.DialogResult = DialogResult.OK;
-                        }
-                    }
-                    progress(f);
-                });
+            w.Import("toolStripButton_Import", path, progress, message);
         }
 
         [Fact]

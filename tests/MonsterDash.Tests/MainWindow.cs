@@ -65,6 +65,43 @@ namespace MonsterDash.Tests
             Ui.Modal(() => Ui.Field<ToolStripItem>(Form, item).PerformClick(), answers);
         }
 
+        /// <summary>
+        /// Presses an import button or menu item of a list's agent. The file dialog is answered as a person does it
+        /// under Mono: type the folder and press Open, then the file and Open (Mono's dialog is a DialogForm;
+        /// setting FileName and closing it counts as Cancel, and it refuses a file while its remembered folder
+        /// is missing). Then it takes the offered worksheet and, once the progress window's work has ended,
+        /// hands that window to progress (default: its OK). message gets each message box shown meanwhile (the task's errors).
+        /// </summary>
+        public void Import(string item, string path, Action<Form> progress = null, Action<string> message = null)
+        {
+            Press(item,
+                f =>
+                {
+                    var dialog = Ui.Field<CommonDialog>(f, "owner");
+                    foreach (var typed in new[] { Path.GetDirectoryName(path), path })
+                    {
+                        Ui.Field<ComboBox>(dialog, "fileNameComboBox").Text = typed;
+                        Ui.Field<Button>(dialog, "openSaveButton").PerformClick();
+                    }
+                },
+                Ui.Ok(),
+                f =>
+                {
+                    var ok = Ui.OkButton(f);
+                    for (var end = DateTime.Now.AddMinutes(1); !ok.Enabled && DateTime.Now < end; )
+                    {
+                        Application.DoEvents();
+                        var box = Application.OpenForms.Cast<Form>().FirstOrDefault(b => b.GetType().Name == "MessageBoxForm" && b.Visible);
+                        if (box != null)
+                        {
+                            message?.Invoke(Ui.MessageText(box));
+                            box.DialogResult = DialogResult.OK;
+                        }
+                    }
+                    (progress ?? (p => ok.PerformClick()))(f);
+                });
+        }
+
         /// <summary>Double-clicks a list view (its DoubleClick handler), answering the dialogs it opens.</summary>
         public void DoubleClick(string listView, params Action<Form>[] answers)
         {

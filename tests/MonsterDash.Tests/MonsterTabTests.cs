@@ -29,13 +29,6 @@ namespace MonsterDash.Tests
 
         static void SetNumber(Control root, string panel, string numericUpDown, decimal value) => Control<NumericUpDown>(Control<Control>(root, panel), numericUpDown).Value = value;
 
-        /// <summary>Answers an open or save file dialog (Mono's FileDialogForm) by typing the full path as the file name.</summary>
-        static Action<Form> FileName(string path) => f =>
-        {
-            Ui.Controls(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            Ui.OkButton(f).PerformClick();
-        };
-
         static string[] ReadCsv(string path) => File.ReadAllLines(path, System.Text.Encoding.GetEncoding("Shift_JIS"));
 
         /// <summary>Edits the first row of a list by double-click, answering its dialog with fill and OK.</summary>
@@ -67,14 +60,14 @@ namespace MonsterDash.Tests
             var passive = doc.CreateNewDocPassiveSkillEntity();
             passive.DocPassiveSkillTextDictionary[Ja].PassiveSkillName = "加速";
             passive.DocPassiveSkill.PassiveSkillEffectTypeCode = PassiveSkillEffectTypeCode.SpeedUp;
-            passive.DocPassiveSkill.Param = JsonConvert.SerializeObject(new DocPassiveSkill.SpeedUp { speedUpRate = 1.5f, attributeTypeCodeList = new List<AttributeTypeCode> { AttributeTypeCode.Fire, AttributeTypeCode.Wood } });
+            passive.DocPassiveSkill.Param = JsonConvert.SerializeObject(new DocPassiveSkill.SpeedUp { speedUpRate = 0.3f, attributeTypeCodeList = new List<AttributeTypeCode> { AttributeTypeCode.Fire, AttributeTypeCode.Wood } });
             doc.DocPassiveSkillEntityList.Add(passive);
 
             var leader = doc.CreateNewDocLeaderSkillEntity();
             leader.DocLeaderSkillTextDictionary[Ja].LeaderSkillName = "回復";
             leader.DocLeaderSkill.LeaderSkillEffectTypeCode = LeaderSkillEffectTypeCode.StaminaRecoveryUp;
             leader.DocLeaderSkill.LeaderSkillEffectTargetCode = LeaderSkillEffectTargetCode.LEADER;
-            leader.DocLeaderSkill.Param = JsonConvert.SerializeObject(new DocLeaderSkill.StaminaRecoveryUp { staminaRecoveryUpRate = 2.5f });
+            leader.DocLeaderSkill.Param = JsonConvert.SerializeObject(new DocLeaderSkill.StaminaRecoveryUp { staminaRecoveryUpRate = 1.2f });
             doc.DocLeaderSkillEntityList.Add(leader);
 
             var action = doc.CreateNewDocActionSkillEntity();
@@ -153,7 +146,7 @@ namespace MonsterDash.Tests
                 Assert.Equal(AttributeMatchCode.Weak, monster.DocMonster.AttributeMatchList.Single(a => a.AttributeTypeCode == AttributeTypeCode.Water).AttributeMatchCode);
                 Assert.Equal(100, d.DocExpTableEntityList.Single().DocExpTableLevelList[1].Exp);
                 Assert.Equal(1.2f, JsonConvert.DeserializeObject<DocActionSkill.SpeedUp>(d.DocActionSkillEntityList.Single().DocActionSkill.Param).speedUpRate);
-                Assert.Equal(2.5f, JsonConvert.DeserializeObject<DocLeaderSkill.StaminaRecoveryUp>(d.DocLeaderSkillEntityList.Single().DocLeaderSkill.Param).staminaRecoveryUpRate);
+                Assert.Equal(1.2f, JsonConvert.DeserializeObject<DocLeaderSkill.StaminaRecoveryUp>(d.DocLeaderSkillEntityList.Single().DocLeaderSkill.Param).staminaRecoveryUpRate);
                 Assert.Equal("加速", d.DocPassiveSkillEntityList.Single().PassiveSkillName);
                 Assert.Equal("炎の系統", d.DocEvolutionLineEntityList.Single().EvolutionLineName);
                 var material = d.DocEvolutionBranchEntityList.Single().DocEvolutionBranch.EvolutionBranchMaterialList.Single();
@@ -246,13 +239,17 @@ namespace MonsterDash.Tests
                 Assert.Equal(5, monster.DocMonster.PassiveSkillList.Count);
                 Assert.Equal(7, monster.DocMonster.AttributeMatchList.Count);
 
-                // edit: name, the water match and passive skill slot 1 (its own dialog)
+                // edit: name, the water match (each choice listed once, by its own name) and passive skill slot 1 (its own dialog)
                 w.Select("listView_Monster", 0);
                 w.DoubleClick("listView_Monster", Ui.Ok(f =>
                 {
                     Control<TextBox>(f, "textBox_MonsterName").Text = "キングスライム";
-                    Control<DataGridView>(f, "dataGridView_AttributeMatch").Rows[0].Cells[1].Value = AttributeMatchCode.Weak.ToString();
+                    var matches = Control<DataGridView>(f, "dataGridView_AttributeMatch");
+                    Assert.Equal("TripleSet DoubleSet Advantage Disadvantage Strong Weak", string.Join(" ", ((DataGridViewComboBoxColumn)matches.Columns[1]).Items.Cast<string>()));
+                    matches.Rows[0].Cells[1].Value = AttributeMatchCode.Weak.ToString();
                     var slots = Control<ListView>(f, "listView_PassiveSkill");
+                    // the slot list has no comparator: a header click sorts nothing
+                    Ui.Call(f, "listView_PassiveSkill_ColumnClick", slots, new ColumnClickEventArgs(1));
                     slots.SelectedIndices.Add(0);
                     Ui.Modal(() => Ui.Call(f, "listView_PassiveSkill_DoubleClick", slots, System.EventArgs.Empty), Ui.Ok(g =>
                     {
@@ -265,6 +262,19 @@ namespace MonsterDash.Tests
                 Assert.Equal(AttributeMatchCode.Weak, monster.DocMonster.AttributeMatchList.Single(a => a.AttributeTypeCode == AttributeTypeCode.Water).AttributeMatchCode);
                 Assert.Equal(passive.Id, monster.DocMonster.PassiveSkillList[0].PassiveSkillId);
                 Assert.Equal(4, monster.DocMonster.PassiveSkillList[0].Level);
+
+                // saved and opened again, the dialog shows the match under its name
+                string path = Path.Combine(Ui.TempDir(), "monster.xml");
+                Ui.Modal(() => w.Form.Save(path), Ui.Answer(DialogResult.OK));
+                w.Press("toolStripButton_OpenDocument", FileName(path));
+                w.Select("listView_Monster", 0);
+                w.DoubleClick("listView_Monster", Ui.Ok(f => Assert.Equal("Weak", Control<DataGridView>(f, "dataGridView_AttributeMatch").Rows[0].Cells[1].Value)));
+
+                // an invalid monster imported again with data status 10 is valid
+                MainWindow.Doc.DocMonsterEntityList.Single().DataStatusCode = DataStatusCode.INVALID;
+                w.Import("toolStripButton_Import", Xlsx("モンスター", new object[] { "モンスターID" }, new object[] { 1, 10, "メタルスライム" }));
+                monster = MainWindow.Doc.DocMonsterEntityList.Single();
+                Assert.Equal(("メタルスライム", DataStatusCode.VALID), (monster.MonsterName, monster.DataStatusCode));
 
                 w.Select("listView_Monster", 0);
                 w.Press("toolStripButton_RemoveEntity", Ui.Answer(DialogResult.Yes));
@@ -284,20 +294,29 @@ namespace MonsterDash.Tests
                 Assert.Equal(99, table.DocExpTableLevelList.Count);
                 Assert.Equal("標準", w.Cell("listView_Exp", 0, 2));
 
-                // edit: the name and the total EXP of level 2, typed into the grid
+                // edit: the name and the total EXP of level 2, typed into the grid (a negative total is refused first)
                 Edit(w, "listView_Exp", f =>
                 {
-                    Control<TextBox>(f, "textBox_ExpName").Text = "早熟";
+                    Control<TextBox>(f, "textBox_ExpName").Text = "はやい";
                     var grid = Control<DataGridView>(f, "dataGridView_Exp");
                     grid.CurrentCell = grid.Rows[1].Cells[1];
                     grid.BeginEdit(true);
+                    grid.EditingControl.Text = "-5";
+                    grid.EndEdit();
+                    Assert.Equal("0～2147483647の範囲で入力してください。", grid.Rows[1].ErrorText);
                     grid.EditingControl.Text = "150";
                     grid.EndEdit();
                 });
                 table = MainWindow.Doc.DocExpTableEntityList.Single();
-                Assert.Equal("早熟", w.Cell("listView_Exp", 0, 2));
+                Assert.Equal("はやい", w.Cell("listView_Exp", 0, 2));
                 Assert.Equal(150, table.DocExpTableLevelList[1].Exp);
 
+                // the name header sorts by name
+                w.Press("toolStripButton_NewEntity", Ui.Ok(f => Control<TextBox>(f, "textBox_ExpName").Text = "おそい"));
+                Ui.Call(w.Form, "listView_Exp_ColumnClick", w.List("listView_Exp"), new ColumnClickEventArgs(2));
+                Assert.Equal(("2", "1"), (w.Cell("listView_Exp", 0, 0), w.Cell("listView_Exp", 1, 0)));
+                w.Select("listView_Exp", 0);
+                w.Press("toolStripButton_RemoveEntity", Ui.Answer(DialogResult.Yes));
                 Remove(w, "listView_Exp");
                 Assert.Empty(MainWindow.Doc.DocExpTableEntityList);
             }
@@ -465,6 +484,55 @@ namespace MonsterDash.Tests
             }
         }
 
+        /// <summary>The branch names that the list of each line tab of an element shows, tab by tab ("a b | c").</summary>
+        static string Branches(MainWindow w, string element) => string.Join(" | ", Ui.Field<TabControl>(w.Form, "tabControl_EvolutionLine_" + element).TabPages.Cast<TabPage>()
+            .Select(page => (ListView)page.Controls[0])
+            .Select(list => string.Join(" ", Enumerable.Range(0, list.VirtualListSize).Select(i =>
+            {
+                var row = new RetrieveVirtualItemEventArgs(i);
+                Ui.Call(w.Form, "listView_DummyEvolutionLine_RetrieveVirtualItem", list, row);
+                return row.Item.SubItems[2].Text;
+            }))));
+
+        /// <summary>
+        /// Lines with branches on two elements: 開く, an evolution-line import while lines are shown and the
+        /// removal of a line with branches run through, and each line's tab lists its own branches.
+        /// </summary>
+        [Fact]
+        public void EvolutionLinesWithBranchesOpenImportAndRemove()
+        {
+            var doc = DocMonsterDash.CreateNewDocument();
+            var monster = doc.CreateNewDocMonsterEntity();
+            doc.DocMonsterEntityList.Add(monster);
+            foreach (var (element, name) in new[] { (AttributeTypeCode.Fire, "炎"), (AttributeTypeCode.Water, "水") })
+            {
+                var line = doc.CreateNewDocEvolutionLineEntity(element);
+                line.DocEvolutionLineTextDictionary[Ja].EvolutionLineName = name;
+                doc.DocEvolutionLineEntityList.Add(line);
+                var branch = doc.CreateNewDocEvolutionBranchEntity(line.Id);
+                branch.DocEvolutionBranchTextDictionary[Ja].EvolutionBranchName = name + "1";
+                branch.DocEvolutionBranch.FromMonsterId = branch.DocEvolutionBranch.ToMonsterId = monster.Id;
+                doc.DocEvolutionBranchEntityList.Add(branch);
+            }
+            string path = Path.Combine(Ui.TempDir(), "lines.xml");
+            using (var w = new MainWindow(doc))
+            {
+                Ui.Modal(() => w.Form.Save(path), Ui.Answer(DialogResult.OK));
+                w.Tabs("tabPage_Evolution", "tabPage_EvolutionLine", "tabPage_EvolutionAttributeType_Fire");
+                w.Press("toolStripButton_OpenDocument", FileName(path));
+                Assert.Equal(("炎1", "水1"), (Branches(w, "Fire"), Branches(w, "Water")));
+
+                w.Import("ToolStripMenuItem_Import_EvolutionLine", Xlsx("進化系統", Enumerable.Range(1, 20).Select(i => (object)("列" + i)).ToArray(),
+                    new object[] { 3, 2, "水", "水", "水2", 1, 1, 1 }));
+                Assert.Equal(("炎1", "水1 水2"), (Branches(w, "Fire"), Branches(w, "Water")));
+
+                w.Press("toolStripButton_RemoveEntity", Ui.Answer(DialogResult.Yes));
+                Application.DoEvents();
+                Assert.Equal(("", "水1 水2"), (Branches(w, "Fire"), Branches(w, "Water")));
+                Assert.Equal(new[] { 2, 2 }, MainWindow.Doc.DocEvolutionBranchEntityList.Select(b => b.DocEvolutionBranch.EvolutionLineId));
+            }
+        }
+
         [Fact]
         public void EvolutionGoodsTabCreatesEditsAndRemovesGoods()
         {
@@ -569,8 +637,8 @@ namespace MonsterDash.Tests
                 w.Press("ToolStripMenuItem_Export_PassiveSkill", FileName(Path.Combine(dir, "passive.csv")));
                 w.Press("ToolStripMenuItem_Export_EvolutionLine", FileName(Path.Combine(dir, "line.csv")));
             }
-            Assert.Equal(new[] { "1,0,\"回復\",2,1,2.5,,\"\"" }, ReadCsv(Path.Combine(dir, "leader.csv")));
-            Assert.Equal(new[] { "1,0,\"加速\",16,1.5,0,1 3,\"\"" }, ReadCsv(Path.Combine(dir, "passive.csv")));
+            Assert.Equal(new[] { "1,0,\"回復\",2,1,1.2,,\"\"" }, ReadCsv(Path.Combine(dir, "leader.csv")));
+            Assert.Equal(new[] { "1,0,\"加速\",16,0.3,0,1 3,\"\"" }, ReadCsv(Path.Combine(dir, "passive.csv")));
             Assert.Equal(new[] { "1,1,炎の系統,火,成体へ,1,1,1,1,4,,,,,,,,,500," }, ReadCsv(Path.Combine(dir, "line.csv")));
         }
     }

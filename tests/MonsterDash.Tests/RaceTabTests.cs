@@ -261,26 +261,36 @@ namespace MonsterDash.Tests
                 Import(w, "ToolStripMenuItem_Import_Stage", Xlsx("ステージ", Header(16),
                     new object[] { 1, 10, "草原", 1, null, null, null, 2, 2, 1, 0, 0, 1, null, null, "広い草原" },
                     new object[] { 2, 10, "砂漠", 2, 1, null, null, 1, 1, 1, 0, 1, 0 },
-                    new object[] { 3, 20 }), "ステージ", errors);
+                    new object[] { 3, 20 },
+                    new object[] { 4, 30, "氷原", 1 }), "ステージ", errors);
                 Import(w, "ToolStripMenuItem_Import_RaceSeries", Xlsx("大会", Header(21),
                     new object[] { 1, 10, "春大会", 1, null, 0, 5 },
-                    new object[] { 2, 10, "幻の大会", 9, null, 1, 5 }), "大会", errors);
+                    new object[] { 2, 10, "幻の大会", 9, null, 1, 5 },
+                    new object[] { 3, 30, "秋大会", 1, null, 0, 5 }), "大会", errors);
                 Import(w, "ToolStripMenuItem_Import_Race", Xlsx("レース", Header(23),
                     new object[] { 1, 10, "予選", 1, 0 },
-                    new object[] { 2, 10, "迷子", 7, 0 }), "レース", errors);
+                    new object[] { 2, 10, "迷子", 7, 0 },
+                    new object[] { 3, 30, "決勝", 1, 1 }), "レース", errors);
 
                 Assert.Equal(new[] { "レースシリーズシートに指定したステージID=9 がステージシートに存在しません",
                     "レースシートに指定したレースシリーズID=7 がレースシリーズシートに存在しません" }, errors);
                 var stages = MainWindow.Doc.DocStageEntityList;
-                Assert.Equal(new[] { 1, 2 }, stages.Select(e => e.Id));
+                Assert.Equal(new[] { 1, 2, 4 }, stages.Select(e => e.Id));
                 Assert.Equal((PlayTypeCode.Multi, true, false, "広い草原"), (stages[0].DocStage.PlayTypeCode, stages[0].DocStage.Friend, stages[0].DocStage.OneTime, stages[0].DocStage.Description));
                 Assert.Equal((1, PlayTypeCode.Single, true), (stages[1].DocStage.KeyStageId, stages[1].DocStage.PlayTypeCode, stages[1].DocStage.OneTime));
-                var series = Assert.Single(MainWindow.Doc.DocRaceSeriesEntityList);
-                Assert.Equal((1, 5), (series.DocRaceSeries.StageId, series.DocRaceSeries.StaminaCost));
-                var race = Assert.Single(MainWindow.Doc.DocRaceEntityList);
-                Assert.Equal((1, "予選"), (race.DocRace.RaceSeriesId, race.RaceName));
+                var series = MainWindow.Doc.DocRaceSeriesEntityList;
+                Assert.Equal((1, 5), (series[0].DocRaceSeries.StageId, series[0].DocRaceSeries.StaminaCost));
+                var races = MainWindow.Doc.DocRaceEntityList;
+                Assert.Equal((1, "予選"), (races[0].DocRace.RaceSeriesId, races[0].RaceName));
+                // status 10 comes in valid (0), 30 invalid (1)
+                Assert.Equal("0 0 1 | 0 1 | 0 1", string.Join(" | ", new[] {
+                    stages.Select(e => e.DataStatusCode), series.Select(e => e.DataStatusCode), races.Select(e => e.DataStatusCode) }.Select(l => string.Join(" ", l.Cast<int>()))));
                 var tree = Tree(w);
-                Assert.Equal("草原 砂漠", Names(tree.Nodes));
+                Assert.Equal("草原 砂漠 氷原", Names(tree.Nodes));
+                // the tree greys the invalid ones
+                Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+                all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+                Assert.Equal("決勝 秋大会 氷原", string.Join(" ", all(tree.Nodes).Where(n => n.ForeColor == System.Drawing.Color.LightGray).Select(n => n.Text)));
                 Assert.Equal(("春大会", "予選"), (tree.Nodes[0].Nodes[0].Text, tree.Nodes[0].Nodes[0].Nodes[0].Text));
             }
         }

@@ -111,7 +111,16 @@ namespace MonsterDash.Tests
         [Fact]
         public void RewardTabCreatesEditsAndRemovesRewards()
         {
-            using (var w = new MainWindow())
+            var doc = Doc(d =>
+            {
+                foreach (var name in new[] { "回復薬", "上級回復薬" })
+                {
+                    var item = d.CreateNewDocItemEntity();
+                    item.DocItemTextDictionary[ToolDataContainer.LanguageCode].ItemName = name;
+                    d.DocItemEntityList.Add(item);
+                }
+            });
+            using (var w = new MainWindow(doc))
             {
                 w.Tabs("tabPage_Reward", "tabPage_RewardItem");
                 w.Press(New, Ok(f =>
@@ -127,6 +136,31 @@ namespace MonsterDash.Tests
                 w.Press("toolStripButton_Import", Ui.Answer(DialogResult.Cancel));
 
                 EditThenRemove(w, "listView_Reward", "textBox_RewardName", "ゴールド大袋", () => MainWindow.Doc.DocRewardEntityList);
+
+                // an item reward keeps its item and count in the dialog, through 保存 and 開く, and in the CSV export
+                w.Press(New, Ok(f =>
+                {
+                    Text(f, "textBox_RewardName", "回復薬セット");
+                    Pick(f, "comboBox_RewardTypeCode", RewardTypeCode.ITEM);
+                    Pick(C<Control>(f, "rewardItemControl"), "comboBox_ItemId", 2);
+                    Num(C<Control>(f, "rewardItemControl"), "numericUpDown_NumItem", 3);
+                }));
+                string dir = Ui.TempDir(), path = Path.Combine(dir, "reward.xml"), csv = Path.Combine(dir, "reward.csv");
+                Ui.Modal(() => w.Form.Save(path), Ui.Answer(DialogResult.OK));
+                w.Press("toolStripButton_OpenDocument", Ui.FileName(path));
+                w.Select("listView_Reward", 0);
+                w.DoubleClick("listView_Reward", Ok(f =>
+                {
+                    var item = C<Control>(f, "rewardItemControl");
+                    Assert.Equal(("2:上級回復薬", 3m), (C<ComboBox>(item, "comboBox_ItemId").Text, C<NumericUpDown>(item, "numericUpDown_NumItem").Value));
+                }));
+                w.Press("ToolStripMenuItem_Export_Reward", Ui.FileName(csv));
+                Assert.Equal(new[] { "2", "3", "" }, File.ReadAllLines(csv, Encoding.GetEncoding("Shift_JIS")).Single().Split(',').Skip(4).Take(3));
+
+                // a monster reward read from a sheet is exported with its parameters in the sheet's columns (stamina before speed)
+                w.Import("toolStripButton_Import", Ui.Xlsx("報酬", new object[] { "報酬ID" }, new object[] { 9, 10, "モンスター報酬", 6, 1, 5, 2.5, 1.5, 1, 0, 1, 0 }));
+                w.Press("ToolStripMenuItem_Export_Reward", Ui.FileName(csv = Path.Combine(dir, "reward2.csv")));
+                Assert.Equal("1,5,2.5,1.5,1,0,1", string.Join(",", File.ReadAllLines(csv, Encoding.GetEncoding("Shift_JIS")).Single(l => l.StartsWith("9,")).Split(',').Skip(4).Take(7)));
             }
         }
 
@@ -406,7 +440,7 @@ namespace MonsterDash.Tests
             }
         }
 
-        /// <summary>Seasons are created and edited; the tool bar has no copy or remove for them.</summary>
+        /// <summary>Seasons are created, edited and removed after the confirmation.</summary>
         [Fact]
         public void SeasonTabCreatesSeasonsWithRankRewards()
         {
@@ -435,6 +469,11 @@ namespace MonsterDash.Tests
                 w.DoubleClick("listView_Season", Ok(f => C<DateTimePicker>(f, "dateTimePicker_EndDate").Value = start.AddDays(60)));
                 Assert.Equal(start.AddDays(60).ToLongDateString(), w.Cell("listView_Season", 0, 3));
                 Assert.Equal(50, MainWindow.Doc.DocSeasonEntityList[0].DocSeason.SeasonRewardList.First().HonorPointBonus);
+
+                w.Select("listView_Season", 0);
+                w.Press(Remove, Ui.Answer(DialogResult.Yes));
+                Assert.Empty(MainWindow.Doc.DocSeasonEntityList);
+                Assert.Equal(0, w.List("listView_Season").VirtualListSize);
             }
         }
 

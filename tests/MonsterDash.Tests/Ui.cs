@@ -65,6 +65,13 @@ namespace MonsterDash.Tests
             OkButton(f).PerformClick();
         };
 
+        /// <summary>Answers an open or save file dialog (Mono's FileDialogForm) by typing the full path as the file name.</summary>
+        public static Action<Form> FileName(string path) => f =>
+        {
+            Ui.Controls(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Ui.OkButton(f).PerformClick();
+        };
+
         public static Button OkButton(Form f)
         {
             return f.AcceptButton as Button
