@@ -1,4 +1,5 @@
 using System;
+using Gallerex.Sdk.Codes;
 
 namespace Gallerex.MonsterDash.Documents
 {
@@ -30,6 +31,14 @@ namespace Gallerex.MonsterDash.Documents
 				}
 			}
 			return null;
+		}
+
+		/// <summary>
+		/// データステータスコードにする（STATUS10 は有効、それ以外は無効）.
+		/// </summary>
+		public static DataStatusCode ToDataStatusCode(Id id)
+		{
+			return id == Id.STATUS10 ? DataStatusCode.VALID : DataStatusCode.INVALID;
 		}
 	}
 }

@@ -46,14 +46,10 @@ namespace Gallerex.MonsterDash.Documents
 		public string Memo { get; set; } = string.Empty;
 
 		/// <summary>
-		/// Excelインポートで読んだデータステータスの番号. データステータスコードに入る（10 は有効、それ以外は無効）.
+		/// Excelインポートで読んだデータステータスの番号. データステータスコードに入る.
 		/// </summary>
 		[IgnoreDataMember]
-		public int DataStatus
-		{
-			get { return (int)(this.DataStatusCode == DataStatusCode.VALID ? DocDataStatus.Id.STATUS10 : DocDataStatus.Id.STATUS30); }
-			set { this.DataStatusCode = value == (int)DocDataStatus.Id.STATUS10 ? DataStatusCode.VALID : DataStatusCode.INVALID; }
-		}
+		public int DataStatus { set { this.DataStatusCode = DocDataStatus.ToDataStatusCode((DocDataStatus.Id)value); } }
 		#endregion
 
 		#region Display

@@ -23,7 +23,7 @@ namespace Gallerex.MonsterDash.FormMain
         /// </summary>
         private static DataStatusCode ExcelToDataStatusCode(DocDataStatus.Id docDataStatus)
         {
-            return docDataStatus == DocDataStatus.Id.STATUS10 ? DataStatusCode.VALID : DataStatusCode.INVALID;
+            return DocDataStatus.ToDataStatusCode(docDataStatus);
         }
 
         /// <summary>
