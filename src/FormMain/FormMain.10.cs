@@ -683,9 +683,11 @@ namespace Gallerex.MonsterDash.FormMain
                 var docMedalShopItem = docMedalShopItemEntity.DocMedalShopItem;
                 var extensionLevelRange = new ExtensionLevelRange { minExtensionLevel = 1, maxExtensionLevel = 99 };
 
-                // Rows are visited in list order and each match overwrites the bound, so when
-                // several rows sit below or above, the last one visited sets the value. Rows with
-                // the same extension level change neither bound.
+                // Rows are visited in list order. Only the nearest lower level and the nearest
+                // higher level set the bounds. Rows with the same extension level change neither
+                // bound.
+                int nearestLowerLevel = int.MinValue;
+                int nearestUpperLevel = int.MaxValue;
                 base.BaseListViewItemList.ForEach(listViewItem =>
                 {
                     // Every row's Tag must hold a DocMedalShopItemEntity; any other Tag gives null
@@ -702,13 +704,21 @@ namespace Gallerex.MonsterDash.FormMain
                     var otherDocMedalShopItem = otherDocMedalShopItemEntity.DocMedalShopItem;
                     if (otherDocMedalShopItem.ExtensionLevel < docMedalShopItem.ExtensionLevel)
                     {
-                        extensionLevelRange.minExtensionLevel = otherDocMedalShopItem.Extension + 1;
+                        if (nearestLowerLevel < otherDocMedalShopItem.ExtensionLevel)
+                        {
+                            nearestLowerLevel = otherDocMedalShopItem.ExtensionLevel;
+                            extensionLevelRange.minExtensionLevel = otherDocMedalShopItem.Extension + 1;
+                        }
                         return;
                     }
 
                     if (docMedalShopItem.ExtensionLevel < otherDocMedalShopItem.ExtensionLevel)
                     {
-                        extensionLevelRange.maxExtensionLevel = otherDocMedalShopItem.Extension - 1;
+                        if (otherDocMedalShopItem.ExtensionLevel < nearestUpperLevel)
+                        {
+                            nearestUpperLevel = otherDocMedalShopItem.ExtensionLevel;
+                            extensionLevelRange.maxExtensionLevel = otherDocMedalShopItem.Extension - 1;
+                        }
                     }
                 });
 
