@@ -249,14 +249,13 @@ namespace Gallerex.MonsterDash.FormMain
                     //レースシリーズのレコードが未知だったら
                     if (docDataStatus == DocDataStatus.Id.STATUS20)
                     {
-                        // A STATUS20 row removes every race series whose StageId equals this row's
-                        // stage id, not only the one with this race series id. That can drop
-                        // several entries at once. Because the stage and reward checks run first,
+                        // A STATUS20 row removes every race series whose RaceSeriesId equals this
+                        // row's race series id. Because the stage and reward checks run first,
                         // a row that fails them removes nothing.
                         DocMonsterDash.Instance.DocRaceSeriesEntityList.RemoveAll(
                             (_docRaceSeriesEntity) =>
                             {
-                                return _docRaceSeriesEntity.DocRaceSeries.StageId == stageId2.Value;
+                                return _docRaceSeriesEntity.DocRaceSeries.RaceSeriesId == raceSeriesId.Value;
                             }
                         );
 
