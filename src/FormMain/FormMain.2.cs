@@ -47,6 +47,7 @@ namespace Gallerex.MonsterDash.FormMain
 
             // Documentのロード
             string documentFilePath = Path.Combine(Program.StartUpPath, "monster-dash.xml");
+            this.documentFilePath = documentFilePath;
             LoadDocument(documentFilePath);
         }
 
@@ -162,8 +163,9 @@ namespace Gallerex.MonsterDash.FormMain
 			DocMonsterDash doc = DocMonsterDash.Load(filename);
 			this.SetupDocument(doc);
 			// The path is recorded after SetupDocument returns, so a later SaveDocument writes
-			// back to the file that was just opened.
-			this.documentFilePath = filename;
+			// back to the file that was just opened. A file that could not be read leaves the
+			// path of the document still shown.
+			if (doc != null) this.documentFilePath = filename;
         }
 
 		/// <summary>
@@ -213,6 +215,7 @@ namespace Gallerex.MonsterDash.FormMain
             }
 
             DocMonsterDash.Instance = DocMonsterDash.CreateNewDocument();
+            this.documentFilePath = string.Empty;
             // A freshly created document starts as unmodified, so closing straight away or asking
             // for another new document does not prompt to save an empty set.
             DocMonsterDash.Instance.ResetModified();
