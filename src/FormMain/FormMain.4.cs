@@ -571,14 +571,22 @@ namespace Gallerex.MonsterDash.FormMain
 					}
 				   else if (actionSkillEffectTypeCode == ActionSkillEffectTypeCode.Rocket)
 				   {
-						// Rocket writes two fields per boost entry instead of the fixed six, so
-						// the description column shifts with the number of boosts; for example,
-						// two boosts give four parameter fields, and three boosts give six.
+						// Rocket writes two fields for each of up to three boost entries, padding
+						// missing entries with empty fields, so the total stays at six.
 						var param = Newtonsoft.Json.JsonConvert.DeserializeObject<DocActionSkill.Rocket>(docActionSkill.Param);
-						param.rocketBoostList.ForEach(rocketBoost => {
-							csvWriter.WriteField(rocketBoost.speedUpRate);
-							csvWriter.WriteField(rocketBoost.effectDuration);
-						});
+						for (int i = 0; i < 3; i++)
+						{
+							if (i < param.rocketBoostList.Count)
+							{
+								csvWriter.WriteField(param.rocketBoostList[i].speedUpRate);
+								csvWriter.WriteField(param.rocketBoostList[i].effectDuration);
+							}
+							else
+							{
+								csvWriter.WriteField("");
+								csvWriter.WriteField("");
+							}
+						}
 					}
 					else
 					{
