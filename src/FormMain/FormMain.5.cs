@@ -431,13 +431,13 @@ namespace Gallerex.MonsterDash.FormMain
       using (var writer = new StreamWriter(saveFileDialog.FileName, false, Encoding.GetEncoding("Shift_JIS")))
       using (var csv = new CsvHelper.CsvWriter(writer))
       {
-        // Lines are indexed by EvolutionLineId, which differs from the entity Id used to filter
-        // the tab pages. Add throws on duplicate ids, and the later lookup throws if a branch
-        // points at a missing line.
+        // Lines are indexed by their entity Id, the same key used to filter the tab pages. Add
+        // throws on duplicate ids, and the later lookup throws if a branch points at a missing
+        // line.
         Dictionary<int, DocEvolutionLineEntity> docEvolutionLineEntityDictionary = new Dictionary<int, DocEvolutionLineEntity>();
         DocMonsterDash.Instance.DocEvolutionLineEntityList.ForEach(docEvolutionLineEntity =>
         {
-          docEvolutionLineEntityDictionary.Add(docEvolutionLineEntity.DocEvolutionLine.EvolutionLineId, docEvolutionLineEntity);
+          docEvolutionLineEntityDictionary.Add(docEvolutionLineEntity.Id, docEvolutionLineEntity);
         });
 
         DocMonsterDash.Instance.DocEvolutionBranchEntityList.ForEach(docEvolutionBranchEntity =>
