@@ -582,7 +582,12 @@ namespace Gallerex.MonsterDash.FormMain
 			// 選択したNodeを削除します
 			TreeNode treeNode = treeView_Stage.SelectedNode;
 
-			// This needs a selected node. The Sub methods read SelectedNode again, so the
+			if ( treeNode == null )
+			{
+				return;
+			}
+
+			// With no selection this does nothing. The Sub methods read SelectedNode again, so the
 			// selection must not change between this call and theirs.
 			if ( treeNode.Tag is DocStageEntity )
 			{
