@@ -213,10 +213,10 @@ namespace Gallerex.MonsterDash.FormSub
 					// 特定のステージセットイベントパーティ
 					this.campaignStageIdListControl.Visible = true;
 					break;
-				// Badge stages take no extra parameters, so the empty panel is shown.
+				// Badge stage sets also use the stage list panel.
 				case CampaignTypeCode.stage_badge:
 					// 特定のステージセットバッジステージ
-					this.campaignNoneControl.Visible = true;
+					this.campaignStageIdListControl.Visible = true;
 					break;
 			}
 		}
