@@ -180,6 +180,7 @@ namespace Gallerex.MonsterDash.FormSub
                 this.checkPointItemBombControl.Float1Property.Value = param.effectDuration;
                 this.checkPointItemBombControl.Float2Property.Value = param.effectArea;
                 this.checkPointItemBombControl.Float3Property.Value = param.staminaDownRate;
+                this.checkPointItemBombControl.EffectTargetCodeProperty.Code = param.effectTargetCode;
             }
             //BOMB_B
             else if (docCheckPointItem.CheckPointItemEffectTypeCode == CheckPointItemEffectTypeCode.BOMB_B)
