@@ -194,6 +194,7 @@ namespace Gallerex.MonsterDash.FormSub
 		private void SetupDocMonsterEntityFilter( DocEvolutionBranch docEvolutionBranch, bool isFromMonster )
 		{
 			int evolutionLineId = docEvolutionBranch.EvolutionLineId;
+			monsterId = isFromMonster ? docEvolutionBranch.FromMonsterId : docEvolutionBranch.ToMonsterId;
 			// Collects the from and to monster ids of every branch in a different evolution line.
 			// FilterDocMonsterEntity then drops those ids from the candidates, so a monster
 			// already used by another line is not offered. Branches in the same line add nothing,
@@ -321,7 +322,7 @@ namespace Gallerex.MonsterDash.FormSub
 		{
 			get
 			{
-				List<ListViewItem> listViewItemList = null;
+				List<ListViewItem> listViewItemList = new List<ListViewItem>();
 				// Only the list of the selected material type is saved. Items in the other list
 				// view are not returned.
 				if ( evolutionMaterialTypeCode.Code == EvolutionMaterialTypeCode.Monster )
@@ -987,7 +988,8 @@ namespace Gallerex.MonsterDash.FormSub
                 // agent's type. For any other type it stays empty.
                 if (evolutionMaterialTypeCode == EvolutionMaterialTypeCode.Monster)
                 {
-                    // INVALID is used when the id is not valid, so no lookup is done for it.
+                    // INVALID is used when the id is not valid, so no lookup is done for it, and
+                    // when no entry has the id.
                     DocMonsterEntity docMonsterEntity = DocMonsterEntity.INVALID;
                     if (Validator.isValidId(evolutionBranchMaterial.MaterialId))
                     {
@@ -998,7 +1000,7 @@ namespace Gallerex.MonsterDash.FormSub
                             }
                             );
                     }
-                    name = docMonsterEntity.MonsterName;
+                    name = ( docMonsterEntity ?? DocMonsterEntity.INVALID ).MonsterName;
                 }
                 else if (evolutionMaterialTypeCode == EvolutionMaterialTypeCode.EvolutionGoods)
                 {
@@ -1012,7 +1014,7 @@ namespace Gallerex.MonsterDash.FormSub
                             }
                             );
                     }
-                    name = docEvolutionGoodsEntity.EvolutionGoodsName;
+                    name = ( docEvolutionGoodsEntity ?? DocEvolutionGoodsEntity.INVALID ).EvolutionGoodsName;
 
                 }
 				// The columns are slot id, material name and count, in the order created in
