@@ -98,8 +98,8 @@ namespace Gallerex.MonsterDash.FormSub
 				// This overwrites the name on the dictionary's existing entry rather than a copy,
 				// and texts for other languages pass through unchanged.
 				currentDocGameBalanceText.GameBalanceName = gameBalanceName.Value;
-				// Description is always cleared for the current language, whatever it held before.
-				currentDocGameBalanceText.Description = "";
+				// Description keeps what it held for the current language; a missing one becomes empty.
+				currentDocGameBalanceText.Description = currentDocGameBalanceText.Description ?? "";
 				//---------------------------------------------------------
 				DocGameBalanceEntity docGameBalanceEntity = new DocGameBalanceEntity
 				{
