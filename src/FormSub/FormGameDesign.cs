@@ -6,6 +6,7 @@ using System.Linq;
 using Gallerex.Sdk;
 using Gallerex.Sdk.Util;
 using Gallerex.Sdk.Codes;
+using Gallerex.Sdk.Message;
 using Gallerex.MonsterDash.Documents;
 using Gallerex.MonsterDash.Message;
 using Gallerex.MonsterDash.MonsterDashUtil;
@@ -75,9 +76,8 @@ namespace Gallerex.MonsterDash.FormSub
 					object level = row.Cells[ 0 ].Value;
 					object dash  = row.Cells[ 1 ].Value;
 					// A cell holds an int when filled by SetupExpTableDataGridView and a string
-					// once the user edits it, so both forms are parsed; a non-numeric edit makes
-					// int.Parse throw here, and an empty edited cell makes the cast from null
-					// throw.
+					// once the user edits it, so both forms are parsed; OK refuses a non-numeric or
+					// empty cell, which would make int.Parse or the cast from null throw here.
 					dashLevelParam.Add( new DashLevelParam { level = level is string ? int.Parse( level as string ) : (int)level, dash  = dash  is string ? int.Parse( dash  as string ) : (int)dash } );
 				}
 
@@ -118,9 +118,8 @@ namespace Gallerex.MonsterDash.FormSub
 				// KeyNotFoundException when that language has no entry.
 				var docGameDesignText =  DocGameDesignTextDictionary[ToolDataContainer.LanguageCode];
 				docGameDesignText.GameDesignName = gameDesignName.Value;
-				// The description is always overwritten with an empty string, whatever was stored
-				// before.
-				docGameDesignText.Description = "";
+				// The description is kept as loaded; this dialog has no field for it.
+				docGameDesignText.Description = docGameDesignText.Description ?? "";
 
 				var docGameDesignEntity = new DocGameDesignEntity
 				{
@@ -283,14 +282,20 @@ namespace Gallerex.MonsterDash.FormSub
 			}
 		}
 
+		private static bool IsIntCell( object value )
+		{
+			int parsed;
+			return value is int || ( value is string && int.TryParse( value as string, out parsed ) );
+		}
+
 
 		#endregion
 
 		#region  event-listener
 
 		/// <summary>
-		/// The dialog closes with OK only when the name passes the check; otherwise an error box is
-		/// shown and the form stays open with its values intact.
+		/// The dialog closes with OK only when the name and the dash level cells pass the checks;
+		/// otherwise an error box is shown and the form stays open with its values intact.
 		/// </summary>
 		private void button_Ok_Click( object sender, EventArgs e )
 		{
@@ -302,6 +307,12 @@ namespace Gallerex.MonsterDash.FormSub
 			if( errMsg != null )
 			{
 				MessageBox.Show( errMsg, ToolDataContainer.ToolName, MessageBoxButtons.OK, MessageBoxIcon.Error );
+				return;
+			}
+
+			if( this.dataGridView_dashLevel.Rows.Cast<DataGridViewRow>().Any( row => !IsIntCell( row.Cells[ 0 ].Value ) || !IsIntCell( row.Cells[ 1 ].Value ) ) )
+			{
+				MessageBox.Show( ToolMessageContainer.Instance.GetMessage( ToolMessageCode.NOT_NUMBER ), ToolDataContainer.ToolName, MessageBoxButtons.OK, MessageBoxIcon.Error );
 				return;
 			}
 
