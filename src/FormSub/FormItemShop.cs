@@ -314,7 +314,7 @@ namespace Gallerex.MonsterDash.FormSub
                 string[] strings = new string[]{
                     itemShopGoods.SlotId.ToString(),
 
-                    itemEntity.ItemName,
+                    itemEntity != null ? itemEntity.ItemName : string.Empty,
                     itemShopGoods.NumItem.ToString(),
 
                     itemShopGoods.Gold.ToString(),
