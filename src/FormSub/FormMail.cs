@@ -56,7 +56,7 @@ namespace Gallerex.MonsterDash.FormSub
                 string[] strArray = 
                 {
                     mailReward.SlotId.ToString(),
-                    docRewardEntity.RewardName,
+                    docRewardEntity != null ? docRewardEntity.RewardName : string.Empty,
                 };
                 return strArray;
             }
