@@ -113,8 +113,8 @@ namespace Gallerex.MonsterDash.FormSub
 
           docMarqueeText.MarqueeName = marqueeName.Value;
           docMarqueeText.Message = message.Value;
-          // Description is always cleared on read; any value loaded with the entity is lost.
-          docMarqueeText.Description = "";
+          // Description is not shown on this form; the loaded value is kept, with null stored as empty.
+          docMarqueeText.Description = docMarqueeText.Description ?? "";
         }
 
         DocMarqueeEntity myDocMarqueeEntity = new DocMarqueeEntity();
