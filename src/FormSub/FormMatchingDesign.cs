@@ -6,6 +6,7 @@ using Gallerex.MonsterDash.MonsterDashUtil;
 using Gallerex.MonsterDash.Documents;
 using Gallerex.MonsterDash.Message;
 using Gallerex.Sdk.Codes;
+using Gallerex.Sdk.Message;
 using Gallerex.Sdk.Util;
 using Gallerex.Sdk;
 
@@ -166,8 +167,8 @@ namespace Gallerex.MonsterDash.FormSub
 		/// <summary>
 		/// Rebuilds every list from the grid rows in on-screen order. Grid cells hold the original
 		/// int or float while untouched and a string once a user edits them, so each value is
-		/// parsed when it is a string and cast otherwise. A string that is not a number makes Parse
-		/// throw here rather than when OK is pressed, since OK only checks the name.
+		/// parsed when it is a string and cast otherwise. A value that is not a number throws here,
+		/// and OK reads this property first so such input keeps the dialog open.
 		/// </summary>
 		public DocMatchingDesignEntity DocMatchingDesignEntity
         {
@@ -235,9 +236,8 @@ namespace Gallerex.MonsterDash.FormSub
                 // caller's entity sees the new name even without reading this property.
                 DocMatchingDesignText docMatchingDesignText = dictionary[ToolDataContainer.LanguageCode];
                 docMatchingDesignText.MatchingDesignName = this.matchingDesignName.Value;
-                // The description is always cleared when read back, because this dialog has no
-                // field for it.
-                docMatchingDesignText.Description = "";
+                // The description is kept as loaded; this dialog has no field for it.
+                docMatchingDesignText.Description = docMatchingDesignText.Description ?? "";
 
                 return new DocMatchingDesignEntity()
                 {
@@ -249,8 +249,9 @@ namespace Gallerex.MonsterDash.FormSub
         }
 
         /// <summary>
-        /// Only the name is required. On failure the dialog stays open because DialogResult is left
-        /// unset, and the Cancel button closes it through its designer-set DialogResult.
+        /// The name is required and the grid values must be numbers. On failure the dialog stays
+        /// open because DialogResult is left unset, and the Cancel button closes it through its
+        /// designer-set DialogResult.
         /// </summary>
         private void button_Ok_Click(object sender, EventArgs e)
         {
@@ -268,7 +269,15 @@ namespace Gallerex.MonsterDash.FormSub
             }
             else
             {
-                this.DialogResult = DialogResult.OK;
+                try
+                {
+                    DocMatchingDesignEntity checkedEntity = this.DocMatchingDesignEntity;
+                    this.DialogResult = DialogResult.OK;
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(ToolMessageContainer.Instance.GetMessage(ToolMessageCode.NOT_NUMBER), ToolDataContainer.ToolName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 
