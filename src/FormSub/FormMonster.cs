@@ -158,10 +158,12 @@ namespace Gallerex.MonsterDash.FormSub {
 				string selectValue = dataGridViewCell.Value as string;
 				AttributeMatchCode attributeMatchCode = AttributeMatchCode.Invalid;
 				// An empty or unparsable cell leaves attributeMatchCode as Invalid. The colour
-				// dictionary has no entry for Invalid, so the indexer below throws
-				// KeyNotFoundException for such a cell.
+				// dictionary has no entry for Invalid, so such a cell falls back to the default
+				// back colour.
 				Enum.TryParse<AttributeMatchCode>( selectValue, out attributeMatchCode );
-				Color color = attributeMatchComboBoxBackColorDictionary[attributeMatchCode];
+				Color color;
+				if( !attributeMatchComboBoxBackColorDictionary.TryGetValue( attributeMatchCode, out color ) )
+					color = Color.Empty;
 
 				dataGridViewCell.Style.BackColor = color;
 			}
@@ -294,7 +296,7 @@ namespace Gallerex.MonsterDash.FormSub {
 
 					DataGridViewComboBoxColumn column = dataGridViewComboBoxColumnDictionary[attributeTypeCode];
 					int no = column.Index;
-					cellElements[no] = attributeMatchCode.ToString();
+					cellElements[no] = attributeMatchCode == AttributeMatchCode.Invalid ? null : attributeMatchCode.ToString();
 				}
 
 				// This adds a new row on every assignment. The getter and the back-colour update
@@ -435,8 +437,7 @@ namespace Gallerex.MonsterDash.FormSub {
 			}
 
 			protected override string[] MakeListViewSubItem( DocMonster.PassiveSkill passiveSkill ) {
-				// INVALID is the fallback when the id is not valid. If Find finds no match it
-				// returns null, and the indexer below then throws NullReferenceException.
+				// INVALID is the fallback when the id is not valid or when Find finds no match.
 				DocPassiveSkillEntity docPassiveSkillEntity = DocPassiveSkillEntity.INVALID;
 
 				if( Validator.isValidId( passiveSkill.PassiveSkillId ) ) {
@@ -444,7 +445,7 @@ namespace Gallerex.MonsterDash.FormSub {
 					docPassiveSkillEntity = docPassiveSkillEntityList.Find( ( _docPassiveSkillEntity ) => {
 						DocPassiveSkill docPassiveSkill = _docPassiveSkillEntity.DocPassiveSkill;
 						return docPassiveSkill.PassiveSkillId == passiveSkill.PassiveSkillId;
-					} );
+					} ) ?? DocPassiveSkillEntity.INVALID;
 				}
 
 				string[] subItems = {
