@@ -92,8 +92,8 @@ namespace Gallerex.MonsterDash.FormSub
 				Dictionary<LanguageCode, DocMultiMatchDesignText> docMultiMatchDesignTextDictionary = DocMultiMatchDesignTextDictionary;
 				DocMultiMatchDesignText docMultiMatchDesignText = docMultiMatchDesignTextDictionary[ToolDataContainer.LanguageCode];
 				docMultiMatchDesignText.MultiMatchDesignName = multiMatchDesignName.Value;
-				// The description is cleared on every read; this dialog has no field for it.
-				docMultiMatchDesignText.Description = "";
+				// The description is kept as loaded; this dialog has no field for it.
+				docMultiMatchDesignText.Description = docMultiMatchDesignText.Description ?? "";
 
 				DocMultiMatchDesignEntity docMultiMatchDesignEntity = new DocMultiMatchDesignEntity()
 					{
