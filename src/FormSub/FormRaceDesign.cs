@@ -100,6 +100,15 @@ namespace Gallerex.MonsterDash.FormSub
 		}
 
 		/// <summary>
+		/// レース係数説明をセットします。
+		/// </summary>
+		private string raceDesignDescription
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
 		/// コンストラクタ
 		/// 初期化を行う
 		/// </summary>
@@ -218,6 +227,7 @@ namespace Gallerex.MonsterDash.FormSub
 			// The name has no control here; it is held only so the getter can write it back
 			// unchanged.
 			this.raceDesignName = docRaceDesignText.RaceDesignName;
+			this.raceDesignDescription = docRaceDesignText.Description;
 		}
 
 		/// <summary>
@@ -384,9 +394,9 @@ namespace Gallerex.MonsterDash.FormSub
 				// is cancelled later.
 				var docRaceDesignText = docRaceDesignTextDictionary[ToolDataContainer.LanguageCode];
 				docRaceDesignText.RaceDesignName = this.raceDesignName;
-				// Every read of this property sets the description for the current language to
-				// empty.
-				docRaceDesignText.Description = "";
+				// Every read of this property writes back the description read in the constructor
+				// for the current language.
+				docRaceDesignText.Description = this.raceDesignDescription;
 
 				// 各クラスに保管
 				var raceDesignEntity = new DocRaceDesignEntity();
