@@ -32,9 +32,9 @@ namespace Gallerex.MonsterDash.FormSub {
         // up.
         DocRewardEntity docRewardEntity = DocRewardEntity.INVALID;
         if (MonsterDash.Data.Validator.isValidId(rewardBoxPiece.RewardId)) {
-          // Find returns null when no reward has this ID, and reading RewardName on the next line
-          // then throws NullReferenceException.
-          docRewardEntity = DocMonsterDash.Instance.DocRewardEntityList.Find(_docRewardEntity => _docRewardEntity.DocReward.RewardId == rewardBoxPiece.RewardId);
+          // Find returns null when no reward has this ID, and the INVALID entity is then used
+          // instead.
+          docRewardEntity = DocMonsterDash.Instance.DocRewardEntityList.Find(_docRewardEntity => _docRewardEntity.DocReward.RewardId == rewardBoxPiece.RewardId) ?? DocRewardEntity.INVALID;
         }
         // The rate is shown with three decimals, so 12.5 shows as 12.500.
         String[] items = { rewardBoxPiece.SlotId.ToString(), docRewardEntity.RewardName, rewardBoxPiece.Rate.ToString("F3") };
