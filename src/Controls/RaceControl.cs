@@ -389,11 +389,11 @@ namespace Gallerex.MonsterDash.Controls
             protected override string[] MakeListViewSubItem(Gallerex.MonsterDash.Documents.DocRace.RaceTrophyReward raceTrophyReward)
             {
                 // INVALID is the fallback display entity, used when the id is not valid, such as
-                // the -1 placeholder.
+                // the -1 placeholder, or when no reward box has it.
                 var docRewardBoxEntity = Gallerex.MonsterDash.Documents.DocRewardBoxEntity.INVALID;
                 if (Gallerex.MonsterDash.Data.Validator.isValidId(raceTrophyReward.RewardBoxId))
                 {
-                    docRewardBoxEntity = Gallerex.MonsterDash.Documents.DocMonsterDash.Instance.DocRewardBoxEntityList.Find(_docRewardBoxEntity => _docRewardBoxEntity.DocRewardBox.RewardBoxId == raceTrophyReward.RewardBoxId);
+                    docRewardBoxEntity = Gallerex.MonsterDash.Documents.DocMonsterDash.Instance.DocRewardBoxEntityList.Find(_docRewardBoxEntity => _docRewardBoxEntity.DocRewardBox.RewardBoxId == raceTrophyReward.RewardBoxId) ?? Gallerex.MonsterDash.Documents.DocRewardBoxEntity.INVALID;
                 }
 
                 var codeContainer = Gallerex.MonsterDash.Codes.MonsterDashCodeContainer.GetCodeContainer(Gallerex.Sdk.ToolDataContainer.LanguageCode);
@@ -464,7 +464,7 @@ namespace Gallerex.MonsterDash.Controls
                 var docRewardBoxEntity = Gallerex.MonsterDash.Documents.DocRewardBoxEntity.INVALID;
                 if (Gallerex.MonsterDash.Data.Validator.isValidId(raceRankingReward.RewardBoxId))
                 {
-                    docRewardBoxEntity = Gallerex.MonsterDash.Documents.DocMonsterDash.Instance.DocRewardBoxEntityList.Find(_docRewardBoxEntity => _docRewardBoxEntity.DocRewardBox.RewardBoxId == raceRankingReward.RewardBoxId);
+                    docRewardBoxEntity = Gallerex.MonsterDash.Documents.DocMonsterDash.Instance.DocRewardBoxEntityList.Find(_docRewardBoxEntity => _docRewardBoxEntity.DocRewardBox.RewardBoxId == raceRankingReward.RewardBoxId) ?? Gallerex.MonsterDash.Documents.DocRewardBoxEntity.INVALID;
                 }
 
                 var codeContainer = Gallerex.MonsterDash.Codes.MonsterDashCodeContainer.GetCodeContainer(Gallerex.Sdk.ToolDataContainer.LanguageCode);
@@ -521,11 +521,11 @@ namespace Gallerex.MonsterDash.Controls
             protected override string[] MakeListViewSubItem(Gallerex.MonsterDash.Documents.DocRaceRival docRaceRival)
             {
                 var docRivalEntity = Gallerex.MonsterDash.Documents.DocRivalEntity.INVALID;
-                // Rivals with an id that is not valid show the INVALID entity's name next to the
-                // raw id.
+                // Rivals with an id that is not valid, or that no rival has, show the INVALID
+                // entity's name next to the raw id.
                 if (Gallerex.MonsterDash.Data.Validator.isValidId(docRaceRival.RivalId))
                 {
-                    docRivalEntity = Gallerex.MonsterDash.Documents.DocMonsterDash.Instance.DocRivalEntityList.Find(_docRivalEntity => _docRivalEntity.DocRival.RivalId == docRaceRival.RivalId);
+                    docRivalEntity = Gallerex.MonsterDash.Documents.DocMonsterDash.Instance.DocRivalEntityList.Find(_docRivalEntity => _docRivalEntity.DocRival.RivalId == docRaceRival.RivalId) ?? Gallerex.MonsterDash.Documents.DocRivalEntity.INVALID;
                 }
 
                 return new string[] { docRaceRival.RivalId.ToString(), docRivalEntity.RivalName };

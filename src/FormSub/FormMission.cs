@@ -1458,7 +1458,7 @@ namespace Gallerex.MonsterDash.FormSub
             {
                 DocRewardEntity docMissionEntity = DocMonsterDash.Instance.DocRewardEntityList.Find(_docRewardEntity => _docRewardEntity.Id == missionReward.RewardId);
 
-                string[] output = { missionReward.SlotId.ToString(), docMissionEntity.RewardName };
+                string[] output = { missionReward.SlotId.ToString(), docMissionEntity != null ? docMissionEntity.RewardName : string.Empty };
                 return output;
             }
 
