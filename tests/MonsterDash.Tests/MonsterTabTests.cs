@@ -179,6 +179,8 @@ namespace MonsterDash.Tests
                 Ui.Modal(() => Ui.Call(w.Form, "LoadDocumentDoWork", null, new System.ComponentModel.DoWorkEventArgs(bad)), Ui.Answer(DialogResult.OK));
                 Assert.Equal("ドラゴン", MainWindow.Doc.DocMonsterEntityList.Single().MonsterName);
                 Assert.Equal(1, w.List("listView_Monster").VirtualListSize);
+                // 上書き保存 still goes to the document shown, not over the unreadable file
+                Assert.Equal(Path.Combine(Gallerex.MonsterDash.Program.StartUpPath, "monster-dash.xml"), Ui.Field<string>(w.Form, "documentFilePath"));
             }
         }
 
@@ -198,6 +200,8 @@ namespace MonsterDash.Tests
                 Assert.Empty(MainWindow.Doc.DocMonsterEntityList);
                 Assert.Equal(0, w.List("listView_Item").VirtualListSize);
                 Assert.Empty(Ui.Field<TabControl>(w.Form, "tabControl_EvolutionLine_Fire").TabPages);
+                // the new document has no file yet: 上書き保存 asks for one instead of writing over saved.xml
+                Assert.Empty(Ui.Field<string>(w.Form, "documentFilePath"));
             }
         }
 
@@ -631,12 +635,21 @@ namespace MonsterDash.Tests
         public void ExportsWriteTheLeaderPassiveAndEvolutionLineCsv()
         {
             string dir = Ui.TempDir();
-            using (var w = new MainWindow(FullDocument()))
+            var doc = FullDocument();
+            doc.DocActionSkillEntityList[0].DocActionSkill.ActionSkillEffectTypeCode = ActionSkillEffectTypeCode.SpeedUp;
+            var rocket = doc.CreateNewDocActionSkillEntity();
+            rocket.DocActionSkill.ActionSkillEffectTypeCode = ActionSkillEffectTypeCode.Rocket;
+            rocket.DocActionSkill.Param = JsonConvert.SerializeObject(new DocActionSkill.Rocket { rocketBoostList = { new DocActionSkill.RocketBoost { speedUpRate = 2f, effectDuration = 1f } } });
+            doc.DocActionSkillEntityList.Add(rocket);
+            using (var w = new MainWindow(doc))
             {
+                w.Press("ToolStripMenuItem_Export_ActionSkill", FileName(Path.Combine(dir, "action.csv")));
                 w.Press("ToolStripMenuItem_Export_LeaderSkill", FileName(Path.Combine(dir, "leader.csv")));
                 w.Press("ToolStripMenuItem_Export_PassiveSkill", FileName(Path.Combine(dir, "passive.csv")));
                 w.Press("ToolStripMenuItem_Export_EvolutionLine", FileName(Path.Combine(dir, "line.csv")));
             }
+            // a rocket with one boost fills its six parameter columns too, so the description stays in column 19
+            Assert.Equal(new[] { 19, 19 }, ReadCsv(Path.Combine(dir, "action.csv")).Select(row => row.Split(',').Length));
             Assert.Equal(new[] { "1,0,\"回復\",2,1,1.2,,\"\"" }, ReadCsv(Path.Combine(dir, "leader.csv")));
             Assert.Equal(new[] { "1,0,\"加速\",16,0.3,0,1 3,\"\"" }, ReadCsv(Path.Combine(dir, "passive.csv")));
             Assert.Equal(new[] { "1,1,炎の系統,火,成体へ,1,1,1,1,4,,,,,,,,,500," }, ReadCsv(Path.Combine(dir, "line.csv")));

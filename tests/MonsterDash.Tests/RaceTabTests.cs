@@ -43,6 +43,8 @@ namespace MonsterDash.Tests
             {
                 w.Tabs("tabPage_Race", "tabPage_Stage");
                 var tree = Tree(w);
+                // 何も選ばれていないツリーでツールバーの削除は何もしない
+                w.Press("toolStripButton_RemoveEntity");
                 // ツールバーの新規: 遊び方を選んでからステージのダイアログ
                 w.Press("toolStripButton_NewEntity", Click("button_MultiStage"), Ui.Ok(f => Control<TextBox>(f, "textBox_StageName").Text = "対戦広場"));
                 var stage = Assert.Single(MainWindow.Doc.DocStageEntityList);
@@ -292,6 +294,10 @@ namespace MonsterDash.Tests
                 all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
                 Assert.Equal("決勝 秋大会 氷原", string.Join(" ", all(tree.Nodes).Where(n => n.ForeColor == System.Drawing.Color.LightGray).Select(n => n.Text)));
                 Assert.Equal(("春大会", "予選"), (tree.Nodes[0].Nodes[0].Text, tree.Nodes[0].Nodes[0].Nodes[0].Text));
+
+                // status 20 removes that race series only, not the others of its stage
+                Import(w, "ToolStripMenuItem_Import_RaceSeries", Xlsx("大会", Header(21), new object[] { 3, 20, "秋大会", 1, null, 0, 5 }), "大会", errors);
+                Assert.Equal(new[] { 1 }, series.Select(e => e.DocRaceSeries.RaceSeriesId));
             }
         }
 
@@ -616,11 +622,11 @@ namespace MonsterDash.Tests
         /// New adds nothing, double-click edits (the memo, and the name where the dialog has one), remove keeps the entry.
         /// </summary>
         [Theory]
-        [InlineData("tabPage_Race", "tabPage_RaceDesign", "listView_RaceDesign", "DocRaceDesign", null, "削除できない項目があります。")]
-        [InlineData("tabPage_Race", "tabPage_MatchingDesign", "listView_MatchingDesign", "DocMatchingDesign", "textBox_MatchingDesignName", null)]
-        [InlineData("tabPage_Race", "tabPage_MultiMatchDesign", "listView_MultiMatchDesign", "DocMultiMatchDesign", "textBox_MultiMatchDesignName", null)]
-        [InlineData("tabPage_Game", "tabPage_GameDesign", "listView_GameDesign", "DocGameDesign", "textBox_GameDesignName", null)]
-        public void DesignTabEditsTheLoadedOrFirstEntryAndKeepsIt(string outer, string inner, string list, string member, string nameBox, string refusal)
+        [InlineData("tabPage_Race", "tabPage_RaceDesign", "listView_RaceDesign", "DocRaceDesign", null, "削除できない項目があります。", null)]
+        [InlineData("tabPage_Race", "tabPage_MatchingDesign", "listView_MatchingDesign", "DocMatchingDesign", "textBox_MatchingDesignName", null, "dataGridView_HonorPoint")]
+        [InlineData("tabPage_Race", "tabPage_MultiMatchDesign", "listView_MultiMatchDesign", "DocMultiMatchDesign", "textBox_MultiMatchDesignName", null, null)]
+        [InlineData("tabPage_Game", "tabPage_GameDesign", "listView_GameDesign", "DocGameDesign", "textBox_GameDesignName", null, "dataGridView_dashLevel")]
+        public void DesignTabEditsTheLoadedOrFirstEntryAndKeepsIt(string outer, string inner, string list, string member, string nameBox, string refusal, string grid)
         {
             var doc = DocMonsterDash.CreateNewDocument();
             var race = new DocRaceDesignEntity { DocRaceDesign = new DocRaceDesign() };
@@ -655,6 +661,20 @@ namespace MonsterDash.Tests
                 }));
                 Assert.Equal("調整済み", memo());
                 if (nameBox != null) Assert.Equal("本番用", w.Cell(list, 0, 2));
+
+                if (grid != null)
+                {
+                    // a grid cell that is not a number keeps the dialog open with a message
+                    string shown = null;
+                    w.Select(list, 0);
+                    w.DoubleClick(list, f =>
+                    {
+                        Control<DataGridView>(f, grid).Rows[0].Cells[1].Value = "多め";
+                        Ui.Modal(() => Ui.OkButton(f).PerformClick(), m => { shown = Ui.MessageText(m); m.DialogResult = DialogResult.OK; });
+                        f.DialogResult = DialogResult.Cancel;
+                    });
+                    Assert.Equal("数値を入力してください。", shown);
+                }
 
                 if (refusal != null) Assert.Equal(refusal, RemoveRefused(w, list));
                 else w.Press("toolStripButton_RemoveEntity");

@@ -335,6 +335,9 @@ namespace MonsterDash.Tests
                 w.Press(New, Ok(f =>
                 {
                     Text(f, "textBox_CampaignName", "春のキャンペーン");
+                    // a badge stage set chooses its stages in the stage list too
+                    Pick(f, "comboBox_CampaignTypeCode", CampaignTypeCode.stage_badge);
+                    Assert.True(C<Control>(f, "campaignStageIdListControl").Visible);
                     Pick(f, "comboBox_CampaignTypeCode", CampaignTypeCode.stage_event);
                 }));
                 Assert.Equal(CampaignTypeCode.stage_event, Assert.Single(MainWindow.Doc.DocCampaignEntityList).DocCampaign.CampaignTypeCode);
@@ -541,8 +544,19 @@ namespace MonsterDash.Tests
                 var apology = MainWindow.Doc.DocMailEntityList.Single(m => m.DocMail.MailEditorCategoryCode == MailEditorCategoryCode.Apology);
                 Assert.Equal(reward.Id, Assert.Single(apology.DocMail.MailRewardList).RewardId);
 
+                // a mail whose reward was removed still opens, that row without a reward name
+                w.Tabs("tabPage_Reward", "tabPage_RewardItem");
+                w.Select("listView_Reward", 0);
+                w.Press(Remove, Ui.Answer(DialogResult.Yes));
                 w.Tabs("tabPage_Mail", "tabPage_Mail_Apology");
                 w.Select("listView_Mail_Apology", 0);
+                w.DoubleClick("listView_Mail_Apology", f =>
+                {
+                    var row = new RetrieveVirtualItemEventArgs(0);
+                    Ui.Call(f, "listView_MailReward_RetrieveVirtualItem", C<ListView>(f, "listView_MailReward"), row);
+                    Assert.Equal("", row.Item.SubItems[1].Text);
+                    f.DialogResult = DialogResult.Cancel;
+                });
                 w.Press(Remove, Ui.Answer(DialogResult.Yes));
                 Assert.Equal(0, w.List("listView_Mail_Apology").VirtualListSize);
                 Assert.Equal(5, MainWindow.Doc.DocMailEntityList.Count);
