@@ -13,7 +13,7 @@ using static MonsterDash.Tests.Ui;
 namespace MonsterDash.Tests
 {
     /// <summary>
-    /// The monster, EXP, skill, evolution, gacha and item tabs (issue 5): their dialogs, the
+    /// The monster, EXP, skill, evolution, gacha and item tabs: their dialogs, the
     /// document's save and open, and the CSV exports.
     /// </summary>
     public class MonsterTabTests
@@ -53,7 +53,7 @@ namespace MonsterDash.Tests
             c.SelectedIndex = c.Items.Count - 1;
         }
 
-        /// <summary>A document with one entry of each kind of issue 5, all linked together.</summary>
+        /// <summary>A document with one entry of each kind on those tabs, all linked together.</summary>
         static DocMonsterDash FullDocument()
         {
             var doc = DocMonsterDash.CreateNewDocument();
