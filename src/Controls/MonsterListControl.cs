@@ -303,7 +303,7 @@ namespace Gallerex.MonsterDash.Controls
         {
             FilterMonsterEntityList();
         }
-        private void toolStripButton_CheckedChanged(object sendar, EventArgs e)
+        private void toolStripButton_CheckedChanged(object sender, EventArgs e)
         {
             FilterMonsterEntityList();
         }

@@ -142,7 +142,7 @@ namespace Gallerex.MonsterDash.FormMain
 				CHECK_POINT_ID = 1,
 				DATA_STATUS,
 				CHECK_POINT_NAME,
-				CHEKC_POINT_ITEM_ID,
+				CHECK_POINT_ITEM_ID,
 				RATE_RANK_1,
 				RATE_RANK_2,
 				RATE_RANK_3,
@@ -203,7 +203,7 @@ namespace Gallerex.MonsterDash.FormMain
 					}
 
 					//ピース
-					int? checkPointItemId = row[(int)Column.CHEKC_POINT_ITEM_ID].ToInt32();
+					int? checkPointItemId = row[(int)Column.CHECK_POINT_ITEM_ID].ToInt32();
 					if (!checkPointItemId.HasValue || checkPointItemId.Value <= 0)
 						continue;
 

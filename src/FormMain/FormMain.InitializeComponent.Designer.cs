@@ -91,7 +91,7 @@ namespace Gallerex.MonsterDash.FormMain
 			this.columnHeader_Monster_MonsterCategoryCode = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader_Monster_MonsterTypeCode = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader_Monster_AttributeTypeCode = new System.Windows.Forms.ColumnHeader();
-			this.columnHeader_Monster_MonstetPowerUpTypeCode = new System.Windows.Forms.ColumnHeader();
+			this.columnHeader_Monster_MonsterPowerUpTypeCode = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader_Monster_ModelId = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader_Monster_SeSetId = new System.Windows.Forms.ColumnHeader();
 			this.columnHeader_Monster_BasePrice = new System.Windows.Forms.ColumnHeader();

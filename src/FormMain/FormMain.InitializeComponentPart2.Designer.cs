@@ -109,7 +109,7 @@ namespace Gallerex.MonsterDash.FormMain
             this.tabPage_Monster.TabIndex = 0;
             this.tabPage_Monster.Text = "モンスター";
             this.tabPage_Monster.UseVisualStyleBackColor = true;
-            this.listView_Monster.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {this.columnHeader_Monster_MonsterId, this.columnHeader_Monster_DataStatus, this.columnHeader_Monster_MonsterName, this.columnHeader_Monster_Rare, this.columnHeader_Monster_MonsterFamilyCode, this.columnHeader_Monster_MonsterCategoryCode, this.columnHeader_Monster_MonsterTypeCode, this.columnHeader_Monster_AttributeTypeCode, this.columnHeader_Monster_MonstetPowerUpTypeCode, this.columnHeader_Monster_ModelId, this.columnHeader_Monster_SeSetId, this.columnHeader_Monster_BasePrice, this.columnHeader_Monster_LeaderSkill, this.columnHeader_Monster_ActionSkill, this.columnHeader_Monster_EvolutionLine, this.columnHeader_Monster_MaxLevel});
+            this.listView_Monster.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {this.columnHeader_Monster_MonsterId, this.columnHeader_Monster_DataStatus, this.columnHeader_Monster_MonsterName, this.columnHeader_Monster_Rare, this.columnHeader_Monster_MonsterFamilyCode, this.columnHeader_Monster_MonsterCategoryCode, this.columnHeader_Monster_MonsterTypeCode, this.columnHeader_Monster_AttributeTypeCode, this.columnHeader_Monster_MonsterPowerUpTypeCode, this.columnHeader_Monster_ModelId, this.columnHeader_Monster_SeSetId, this.columnHeader_Monster_BasePrice, this.columnHeader_Monster_LeaderSkill, this.columnHeader_Monster_ActionSkill, this.columnHeader_Monster_EvolutionLine, this.columnHeader_Monster_MaxLevel});
             this.listView_Monster.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listView_Monster.FullRowSelect = true;
             this.listView_Monster.GridLines = true;
@@ -135,7 +135,7 @@ namespace Gallerex.MonsterDash.FormMain
             this.columnHeader_Monster_MonsterCategoryCode.Text = "カテゴリ";
             this.columnHeader_Monster_MonsterTypeCode.Text = "タイプ";
             this.columnHeader_Monster_AttributeTypeCode.Text = "主属性";
-            this.columnHeader_Monster_MonstetPowerUpTypeCode.Text = "強化タイプ";
+            this.columnHeader_Monster_MonsterPowerUpTypeCode.Text = "強化タイプ";
             this.columnHeader_Monster_ModelId.Text = "モデルID";
             this.columnHeader_Monster_SeSetId.Text = "SE";
             this.columnHeader_Monster_SeSetId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

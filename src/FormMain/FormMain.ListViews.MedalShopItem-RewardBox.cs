@@ -524,13 +524,13 @@ namespace Gallerex.MonsterDash.FormMain
 																											 // written and no padding is added.
 																											 int i = 0;
 																											 for (; i < docMission.MissionRewardList.Count; i++) {
-																												 DocMission.MissionReward missionreWard =
+																												 DocMission.MissionReward missionReward =
 																													docMission.MissionRewardList[i];
 
-																												 if (!Validator.isValidId(missionreWard.RewardId)) {
+																												 if (!Validator.isValidId(missionReward.RewardId)) {
 																													 break;
 																												 }
-																												 csvWriter.WriteField(missionreWard.RewardId);
+																												 csvWriter.WriteField(missionReward.RewardId);
 																											 }
 																											 for (; i < 3; i++) {
                                                             csvWriter.WriteField("");

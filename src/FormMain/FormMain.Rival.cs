@@ -65,17 +65,17 @@ namespace Gallerex.MonsterDash.FormMain
       using (var writer = new System.IO.StreamWriter(saveFileDialog.FileName, false, System.Text.Encoding.GetEncoding("Shift_JIS")))
       using (var csv = new CsvHelper.CsvWriter(writer))
       {
-        DocMonsterDash.Instance.DocRivalEntityList.ForEach(docRivelEntity =>
+        DocMonsterDash.Instance.DocRivalEntityList.ForEach(docRivalEntity =>
         {
-          var docRival = docRivelEntity.DocRival;
-          docRivelEntity.DocRivalMonsterList.ForEach(docRivalMonster =>
+          var docRival = docRivalEntity.DocRival;
+          docRivalEntity.DocRivalMonsterList.ForEach(docRivalMonster =>
           {
             csv.WriteField(docRival.RivalId);
             // Status is reduced to a flag: "0" for DataStatusCode.None and "1" for any other
             // status.
             csv.WriteField(docRival.DataStatusCode == Sdk.Codes.DataStatusCode.None ? "0" : "1");
             // The name is always quoted, whatever characters it contains.
-            csv.WriteField(docRivelEntity.RivalName, true);
+            csv.WriteField(docRivalEntity.RivalName, true);
             csv.WriteField(docRivalMonster.TeamMemberCodeName);
             csv.WriteField(docRivalMonster.MonsterId);
             csv.WriteField(docRivalMonster.MonsterLevel);

@@ -213,7 +213,7 @@ namespace Gallerex.MonsterDash.FormMain
         /// removed, so the moved series always becomes the last child. The old and new stages are
         /// then renumbered so both stay gap-free.
         /// </summary>
-        private void MoveRaceSeriesToOhterStage(TreeView treeView, TreeNode srcTreeNode, TreeNode dstTreeNode)
+        private void MoveRaceSeriesToOtherStage(TreeView treeView, TreeNode srcTreeNode, TreeNode dstTreeNode)
         {
             TreeNode copyTreeNode = srcTreeNode.Clone() as TreeNode;
 
@@ -267,7 +267,7 @@ namespace Gallerex.MonsterDash.FormMain
         /// Moves a race under another race series. The race becomes the last child there, and both
         /// series are renumbered.
         /// </summary>
-        private void MoveRaceToOhterRaceSeries(TreeView treeView, TreeNode srcTreeNode, TreeNode dstTreeNode)
+        private void MoveRaceToOtherRaceSeries(TreeView treeView, TreeNode srcTreeNode, TreeNode dstTreeNode)
         {
             TreeNode copyTreeNode = srcTreeNode.Clone() as TreeNode;
 
@@ -365,7 +365,7 @@ namespace Gallerex.MonsterDash.FormMain
 
                         if (dstTreeNode.Tag is DocStageEntity)
                         {
-                            MoveRaceSeriesToOhterStage(treeView, srcTreeNode, dstTreeNode);
+                            MoveRaceSeriesToOtherStage(treeView, srcTreeNode, dstTreeNode);
                         }
                         else if (dstTreeNode.Tag is DocRaceSeriesEntity)
                         {
@@ -375,7 +375,7 @@ namespace Gallerex.MonsterDash.FormMain
                             }
                             else if (copyTreeNode.Tag is DocRaceEntity)
                             {
-                                MoveRaceToOhterRaceSeries(treeView, srcTreeNode, dstTreeNode);
+                                MoveRaceToOtherRaceSeries(treeView, srcTreeNode, dstTreeNode);
                             }
                             else
                             {
@@ -524,12 +524,12 @@ namespace Gallerex.MonsterDash.FormMain
                 if (formStageUpdateDB.ShowDialog() == DialogResult.OK)
                 {
                     bool isRemoveRecord = formStageUpdateDB.IsRemoveRecord;
-                    List<Type> updateTableTypelist = formStageUpdateDB.UpdateTableTypeList;
+                    List<Type> updateTableTypeList = formStageUpdateDB.UpdateTableTypeList;
                     string comment = formStageUpdateDB.Comment;
                     string createUser = Environment.UserName;
                     string remark = Environment.MachineName;
                     // An empty table selection uploads nothing and opens no progress window.
-                    if (0 < updateTableTypelist.Count)
+                    if (0 < updateTableTypeList.Count)
                     {
                         DBUpdater dbUpdater = new DBUpdater();
                         dbUpdater.Comment = comment;
@@ -539,7 +539,7 @@ namespace Gallerex.MonsterDash.FormMain
                         dbUpdater.User = User;
                         dbUpdater.Password = Password;
                         dbUpdater.TableMappingConfig = monsterDashUpdateStageTableMappingConfig;
-                        dbUpdater.TypeList = updateTableTypelist;
+                        dbUpdater.TypeList = updateTableTypeList;
                         dbUpdater.OnGetDataList += new DBUpdater.GetDataList(GetUpdateStageDataList);
                         dbUpdater.OnReportUpdateDBError += new DBUpdater.ReportUpdateDBError(ReportUpdateDBError);
                         dbUpdater.OnReportUpdateDBProgressChanged += new DBUpdater.ReportUpdateDBProgressChanged(ReportUpdateDBProgressChanged);

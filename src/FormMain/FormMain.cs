@@ -311,7 +311,7 @@ public partial class FormMain : System.Windows.Forms.Form
 	private System.Windows.Forms.ColumnHeader columnHeader_Monster_MonsterCategoryCode;
 	private System.Windows.Forms.ColumnHeader columnHeader_Monster_MonsterTypeCode;
 	private System.Windows.Forms.ColumnHeader columnHeader_Monster_AttributeTypeCode;
-	private System.Windows.Forms.ColumnHeader columnHeader_Monster_MonstetPowerUpTypeCode;
+	private System.Windows.Forms.ColumnHeader columnHeader_Monster_MonsterPowerUpTypeCode;
 	private System.Windows.Forms.ColumnHeader columnHeader_Monster_ModelId;
 	private System.Windows.Forms.ColumnHeader columnHeader_Monster_BasePrice;
 	private System.Windows.Forms.ColumnHeader columnHeader_Monster_LeaderSkill;

@@ -123,10 +123,10 @@ namespace Gallerex.MonsterDash.FormSub {
 			if( initialize ) {
 				int courseSize = decimal.ToInt32( numericUpDown_Size.Value );
 
-				DocLandformEntity docLandormEntity = courseTipContainerControl.SelectedDocLandformEntity;
+				DocLandformEntity docLandformEntity = courseTipContainerControl.SelectedDocLandformEntity;
 				// With no terrain piece selected, -1 is passed as the landform id to
 				// SetCourseSize.
-				int id = docLandormEntity != null ? docLandormEntity.Id : -1;
+				int id = docLandformEntity != null ? docLandformEntity.Id : -1;
 
 				courseControl.SetCourseSize( courseSize, id );
 			}

@@ -50,7 +50,7 @@ namespace Gallerex.MonsterDash.FormSub
         private NumericUpDown numericUpDown_GachaId;
         private Label label_GachaId;
         private GroupBox groupBox_Parameter;
-        private Label label_GacgaTypeCode;
+        private Label label_GachaTypeCode;
         private ComboBox comboBox_GachaTypeCode;
         private TextBox textBox_GachaName;
         private Label label_GachaName;
@@ -90,7 +90,7 @@ namespace Gallerex.MonsterDash.FormSub
         private ToolStripButton toolStripButton_RenameMonsterGroup;
         private CheckBox checkBox_FreeDailyGacha;
         private Label label_ModelId;
-        private NumericUpDown numericUpDow_ModelId;
+        private NumericUpDown numericUpDown_ModelId;
         private Label label_MaxDash;
         private NumericUpDown numericUpDown_MaxDash;
         private NumericUpDown numericUpDown_MinDash;
@@ -221,7 +221,7 @@ namespace Gallerex.MonsterDash.FormSub
             this.freeDailyGacha
                 = new CheckBoxProperty(this.checkBox_FreeDailyGacha);
             this.modelId
-                = new IdProperty(this.numericUpDow_ModelId);
+                = new IdProperty(this.numericUpDown_ModelId);
             this.description
                 = new TextProperty(this.textBox_Description);
             this.memo
@@ -594,7 +594,7 @@ namespace Gallerex.MonsterDash.FormSub
             string message = null;
 
             message = FormInputDataChecker.CheckString(message, this.gachaName.Value, this.label_GachaName.Text);
-            message = FormInputDataChecker.CheckCode(message, this.gachaTypeCode.Code, GachaTypeCode.NULL, this.label_GacgaTypeCode.Text);
+            message = FormInputDataChecker.CheckCode(message, this.gachaTypeCode.Code, GachaTypeCode.NULL, this.label_GachaTypeCode.Text);
             
             // Any monster still in the unplaced list is an error. This message replaces any
             // message set by the field checks above.
@@ -667,7 +667,7 @@ namespace Gallerex.MonsterDash.FormSub
             this.numericUpDown_MinDash = new System.Windows.Forms.NumericUpDown();
             this.label_MinDash = new System.Windows.Forms.Label();
             this.label_ModelId = new System.Windows.Forms.Label();
-            this.numericUpDow_ModelId = new System.Windows.Forms.NumericUpDown();
+            this.numericUpDown_ModelId = new System.Windows.Forms.NumericUpDown();
             this.checkBox_FreeDailyGacha = new System.Windows.Forms.CheckBox();
             this.label_Crystal = new System.Windows.Forms.Label();
             this.numericUpDown_Crystal = new System.Windows.Forms.NumericUpDown();
@@ -681,7 +681,7 @@ namespace Gallerex.MonsterDash.FormSub
             this.numericUpDown_MinMonsterLevel = new System.Windows.Forms.NumericUpDown();
             this.numericUpDown_SpeedPowerUp = new System.Windows.Forms.NumericUpDown();
             this.label_SpeedPowerUp = new System.Windows.Forms.Label();
-            this.label_GacgaTypeCode = new System.Windows.Forms.Label();
+            this.label_GachaTypeCode = new System.Windows.Forms.Label();
             this.comboBox_GachaTypeCode = new System.Windows.Forms.ComboBox();
             this.textBox_GachaName = new System.Windows.Forms.TextBox();
             this.label_GachaName = new System.Windows.Forms.Label();
@@ -712,7 +712,7 @@ namespace Gallerex.MonsterDash.FormSub
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Medal)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_MaxDash)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_MinDash)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDow_ModelId)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_ModelId)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Crystal)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_GachaPoint)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_StaminaPowerUp)).BeginInit();
@@ -773,7 +773,7 @@ namespace Gallerex.MonsterDash.FormSub
             this.groupBox_Parameter.Controls.Add(this.numericUpDown_MinDash);
             this.groupBox_Parameter.Controls.Add(this.label_MinDash);
             this.groupBox_Parameter.Controls.Add(this.label_ModelId);
-            this.groupBox_Parameter.Controls.Add(this.numericUpDow_ModelId);
+            this.groupBox_Parameter.Controls.Add(this.numericUpDown_ModelId);
             this.groupBox_Parameter.Controls.Add(this.checkBox_FreeDailyGacha);
             this.groupBox_Parameter.Controls.Add(this.label_Crystal);
             this.groupBox_Parameter.Controls.Add(this.numericUpDown_Crystal);
@@ -787,7 +787,7 @@ namespace Gallerex.MonsterDash.FormSub
             this.groupBox_Parameter.Controls.Add(this.numericUpDown_MinMonsterLevel);
             this.groupBox_Parameter.Controls.Add(this.numericUpDown_SpeedPowerUp);
             this.groupBox_Parameter.Controls.Add(this.label_SpeedPowerUp);
-            this.groupBox_Parameter.Controls.Add(this.label_GacgaTypeCode);
+            this.groupBox_Parameter.Controls.Add(this.label_GachaTypeCode);
             this.groupBox_Parameter.Controls.Add(this.comboBox_GachaTypeCode);
             this.groupBox_Parameter.Controls.Add(this.textBox_GachaName);
             this.groupBox_Parameter.Controls.Add(this.label_GachaName);
@@ -882,23 +882,23 @@ namespace Gallerex.MonsterDash.FormSub
             this.label_ModelId.TabIndex = 45;
             this.label_ModelId.Text = "ガチャ画像ID";
             // 
-            // numericUpDow_ModelId
+            // numericUpDown_ModelId
             // 
-            this.numericUpDow_ModelId.Location = new System.Drawing.Point(115, 294);
-            this.numericUpDow_ModelId.Maximum = new decimal(new int[] {
+            this.numericUpDown_ModelId.Location = new System.Drawing.Point(115, 294);
+            this.numericUpDown_ModelId.Maximum = new decimal(new int[] {
             99999999,
             0,
             0,
             0});
-            this.numericUpDow_ModelId.Minimum = new decimal(new int[] {
+            this.numericUpDown_ModelId.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             -2147483648});
-            this.numericUpDow_ModelId.Name = "numericUpDow_ModelId";
-            this.numericUpDow_ModelId.Size = new System.Drawing.Size(120, 19);
-            this.numericUpDow_ModelId.TabIndex = 44;
-            this.numericUpDow_ModelId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numericUpDown_ModelId.Name = "numericUpDown_ModelId";
+            this.numericUpDown_ModelId.Size = new System.Drawing.Size(120, 19);
+            this.numericUpDown_ModelId.TabIndex = 44;
+            this.numericUpDown_ModelId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // checkBox_FreeDailyGacha
             // 
@@ -1029,14 +1029,14 @@ namespace Gallerex.MonsterDash.FormSub
             this.label_SpeedPowerUp.TabIndex = 27;
             this.label_SpeedPowerUp.Text = "強化スピード値";
             // 
-            // label_GacgaTypeCode
+            // label_GachaTypeCode
             // 
-            this.label_GacgaTypeCode.AutoSize = true;
-            this.label_GacgaTypeCode.Location = new System.Drawing.Point(6, 48);
-            this.label_GacgaTypeCode.Name = "label_GacgaTypeCode";
-            this.label_GacgaTypeCode.Size = new System.Drawing.Size(58, 12);
-            this.label_GacgaTypeCode.TabIndex = 25;
-            this.label_GacgaTypeCode.Text = "ガチャタイプ";
+            this.label_GachaTypeCode.AutoSize = true;
+            this.label_GachaTypeCode.Location = new System.Drawing.Point(6, 48);
+            this.label_GachaTypeCode.Name = "label_GachaTypeCode";
+            this.label_GachaTypeCode.Size = new System.Drawing.Size(58, 12);
+            this.label_GachaTypeCode.TabIndex = 25;
+            this.label_GachaTypeCode.Text = "ガチャタイプ";
             // 
             // comboBox_GachaTypeCode
             // 
@@ -1312,7 +1312,7 @@ namespace Gallerex.MonsterDash.FormSub
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Medal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_MaxDash)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_MinDash)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDow_ModelId)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_ModelId)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Crystal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_GachaPoint)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_StaminaPowerUp)).EndInit();

@@ -52,7 +52,7 @@ namespace Gallerex.MonsterDash.FormSub
 			this.label_WoodLeaderMonsterId = new System.Windows.Forms.Label();
 			this.label_WoodMember1MonsterId = new System.Windows.Forms.Label();
 			this.comboBox_WoodLeaderMonsterId = new System.Windows.Forms.ComboBox();
-			this.groupBox_WaterMonter = new System.Windows.Forms.GroupBox();
+			this.groupBox_WaterMonster = new System.Windows.Forms.GroupBox();
 			this.label_WaterMember2MonsterId = new System.Windows.Forms.Label();
 			this.comboBox_WaterMember2MonsterId = new System.Windows.Forms.ComboBox();
 			this.comboBox_WaterMember1MonsterId = new System.Windows.Forms.ComboBox();
@@ -106,7 +106,7 @@ namespace Gallerex.MonsterDash.FormSub
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_GachaLuckBonusPower)).BeginInit();
 			this.groupBox_InitMonster.SuspendLayout();
 			this.groupBox_WoodMonsterId.SuspendLayout();
-			this.groupBox_WaterMonter.SuspendLayout();
+			this.groupBox_WaterMonster.SuspendLayout();
 			this.groupBox_FireMonster.SuspendLayout();
 			this.groupBox_TutorialStage.SuspendLayout();
 			this.groupBox_Level.SuspendLayout();
@@ -507,7 +507,7 @@ namespace Gallerex.MonsterDash.FormSub
 			// groupBox_InitMonster
 			// 
 			this.groupBox_InitMonster.Controls.Add(this.groupBox_WoodMonsterId);
-			this.groupBox_InitMonster.Controls.Add(this.groupBox_WaterMonter);
+			this.groupBox_InitMonster.Controls.Add(this.groupBox_WaterMonster);
 			this.groupBox_InitMonster.Controls.Add(this.groupBox_FireMonster);
 			this.groupBox_InitMonster.Location = new System.Drawing.Point(310, 38);
 			this.groupBox_InitMonster.Name = "groupBox_InitMonster";
@@ -585,20 +585,20 @@ namespace Gallerex.MonsterDash.FormSub
 			this.comboBox_WoodLeaderMonsterId.Size = new System.Drawing.Size(153, 20);
 			this.comboBox_WoodLeaderMonsterId.TabIndex = 12;
 			// 
-			// groupBox_WaterMonter
+			// groupBox_WaterMonster
 			// 
-			this.groupBox_WaterMonter.Controls.Add(this.label_WaterMember2MonsterId);
-			this.groupBox_WaterMonter.Controls.Add(this.comboBox_WaterMember2MonsterId);
-			this.groupBox_WaterMonter.Controls.Add(this.comboBox_WaterMember1MonsterId);
-			this.groupBox_WaterMonter.Controls.Add(this.label_WaterLeaderMonsterId);
-			this.groupBox_WaterMonter.Controls.Add(this.label_WaterMember1MonsterId);
-			this.groupBox_WaterMonter.Controls.Add(this.comboBox_WaterLeaderMonsterId);
-			this.groupBox_WaterMonter.Location = new System.Drawing.Point(6, 124);
-			this.groupBox_WaterMonter.Name = "groupBox_WaterMonter";
-			this.groupBox_WaterMonter.Size = new System.Drawing.Size(268, 100);
-			this.groupBox_WaterMonter.TabIndex = 17;
-			this.groupBox_WaterMonter.TabStop = false;
-			this.groupBox_WaterMonter.Text = "水属性";
+			this.groupBox_WaterMonster.Controls.Add(this.label_WaterMember2MonsterId);
+			this.groupBox_WaterMonster.Controls.Add(this.comboBox_WaterMember2MonsterId);
+			this.groupBox_WaterMonster.Controls.Add(this.comboBox_WaterMember1MonsterId);
+			this.groupBox_WaterMonster.Controls.Add(this.label_WaterLeaderMonsterId);
+			this.groupBox_WaterMonster.Controls.Add(this.label_WaterMember1MonsterId);
+			this.groupBox_WaterMonster.Controls.Add(this.comboBox_WaterLeaderMonsterId);
+			this.groupBox_WaterMonster.Location = new System.Drawing.Point(6, 124);
+			this.groupBox_WaterMonster.Name = "groupBox_WaterMonster";
+			this.groupBox_WaterMonster.Size = new System.Drawing.Size(268, 100);
+			this.groupBox_WaterMonster.TabIndex = 17;
+			this.groupBox_WaterMonster.TabStop = false;
+			this.groupBox_WaterMonster.Text = "水属性";
 			// 
 			// label_WaterMember2MonsterId
 			// 
@@ -1063,8 +1063,8 @@ namespace Gallerex.MonsterDash.FormSub
 			this.groupBox_InitMonster.ResumeLayout(false);
 			this.groupBox_WoodMonsterId.ResumeLayout(false);
 			this.groupBox_WoodMonsterId.PerformLayout();
-			this.groupBox_WaterMonter.ResumeLayout(false);
-			this.groupBox_WaterMonter.PerformLayout();
+			this.groupBox_WaterMonster.ResumeLayout(false);
+			this.groupBox_WaterMonster.PerformLayout();
 			this.groupBox_FireMonster.ResumeLayout(false);
 			this.groupBox_FireMonster.PerformLayout();
 			this.groupBox_TutorialStage.ResumeLayout(false);
@@ -1128,7 +1128,7 @@ namespace Gallerex.MonsterDash.FormSub
 		private System.Windows.Forms.Label label_WoodLeaderMonsterId;
 		private System.Windows.Forms.Label label_WoodMember1MonsterId;
 		private System.Windows.Forms.ComboBox comboBox_WoodLeaderMonsterId;
-		private System.Windows.Forms.GroupBox groupBox_WaterMonter;
+		private System.Windows.Forms.GroupBox groupBox_WaterMonster;
 		private System.Windows.Forms.Label label_WaterMember2MonsterId;
 		private System.Windows.Forms.ComboBox comboBox_WaterMember2MonsterId;
 		private System.Windows.Forms.ComboBox comboBox_WaterMember1MonsterId;

@@ -26,10 +26,10 @@ namespace Gallerex.MonsterDash.FormSub
 			this.SetupControl();
 
 			DocMatchingDesign menuMaster = docMatchingDesignEntity.DocMatchingDesign;
-			Dictionary<LanguageCode, DocMatchingDesignText> dictinary = docMatchingDesignEntity.DocMatchingDesignTextDictionary;
+			Dictionary<LanguageCode, DocMatchingDesignText> dictionary = docMatchingDesignEntity.DocMatchingDesignTextDictionary;
 			// The dictionary must already hold an entry for the tool's current language, or this
 			// throws before the dialog is shown.
-			DocMatchingDesignText menuTextMaster = dictinary[ToolDataContainer.LanguageCode];
+			DocMatchingDesignText menuTextMaster = dictionary[ToolDataContainer.LanguageCode];
 
 			this.matchingDesignId.Id = menuMaster.MatchingDesignId;
 			this.dataStatusCode.Code = menuMaster.DataStatusCode;
@@ -38,7 +38,7 @@ namespace Gallerex.MonsterDash.FormSub
 			this.SetupRecordPointTableDataGridView(menuMaster.MatchingDesignParam.recordPointParamList);
 			this.SetupRecordPointFactorTableDataGridView(menuMaster.MatchingDesignParam.recordPointFactorParamList);
 
-			this.DocMatchingDesignTextDictionary = dictinary;
+			this.DocMatchingDesignTextDictionary = dictionary;
 			this.matchingDesignName.Value = menuTextMaster.MatchingDesignName;
 
 			// Id 0 marks a record that has not been saved yet, so its data status cannot be

@@ -392,19 +392,19 @@ namespace Gallerex.MonsterDash.FormSub {
 		private void button_Ok_Click(object sender, EventArgs e) {
 			MonsterDashMessageContainer messageContainer = MonsterDashMessageContainer.Instance;
 
-			string errorMessae = null;
+			string errorMessage = null;
 			// Each check receives the accumulated message and appends to it, so one dialog lists
 			// every missing field. Null means no errors so far.
-			errorMessae = FormInputDataChecker.CheckString( errorMessae, monsterName.Value, label_MonsterName.Text );
-			errorMessae = FormInputDataChecker.CheckCode<RareCode>( errorMessae, rareCode.Code, RareCode.Invalid, label_Rare.Text );
-			errorMessae = FormInputDataChecker.CheckCode<MonsterFamilyCode>( errorMessae, monsterFamilyCode.Code, MonsterFamilyCode.Invalid, label_MonsterFamilyCode.Text );
-			errorMessae = FormInputDataChecker.CheckCode<MonsterCategoryCode>( errorMessae, monsterCategoryCode.Code, MonsterCategoryCode.Invalid, label_MonsterCategoryCode.Text );
-			errorMessae = FormInputDataChecker.CheckCode<MonsterTypeCode>( errorMessae, monsterTypeCode.Code, MonsterTypeCode.Invalid, label_MonsterTypeCode.Text );
-			errorMessae = FormInputDataChecker.CheckCode<MonsterPowerUpTypeCode>( errorMessae, monsterPowerUpTypeCode.Code, MonsterPowerUpTypeCode.Invalid, label_MonsterPowerUpTypeCode.Text );
-			errorMessae = FormInputDataChecker.CheckCode<AttributeTypeCode>( errorMessae, attributeTypeCode.Code, AttributeTypeCode.Invalid, label_AttributeType.Text );
+			errorMessage = FormInputDataChecker.CheckString( errorMessage, monsterName.Value, label_MonsterName.Text );
+			errorMessage = FormInputDataChecker.CheckCode<RareCode>( errorMessage, rareCode.Code, RareCode.Invalid, label_Rare.Text );
+			errorMessage = FormInputDataChecker.CheckCode<MonsterFamilyCode>( errorMessage, monsterFamilyCode.Code, MonsterFamilyCode.Invalid, label_MonsterFamilyCode.Text );
+			errorMessage = FormInputDataChecker.CheckCode<MonsterCategoryCode>( errorMessage, monsterCategoryCode.Code, MonsterCategoryCode.Invalid, label_MonsterCategoryCode.Text );
+			errorMessage = FormInputDataChecker.CheckCode<MonsterTypeCode>( errorMessage, monsterTypeCode.Code, MonsterTypeCode.Invalid, label_MonsterTypeCode.Text );
+			errorMessage = FormInputDataChecker.CheckCode<MonsterPowerUpTypeCode>( errorMessage, monsterPowerUpTypeCode.Code, MonsterPowerUpTypeCode.Invalid, label_MonsterPowerUpTypeCode.Text );
+			errorMessage = FormInputDataChecker.CheckCode<AttributeTypeCode>( errorMessage, attributeTypeCode.Code, AttributeTypeCode.Invalid, label_AttributeType.Text );
 
-			if( errorMessae != null ) {
-				MessageBox.Show( errorMessae, ToolDataContainer.ToolName, MessageBoxButtons.OK, MessageBoxIcon.Error );
+			if( errorMessage != null ) {
+				MessageBox.Show( errorMessage, ToolDataContainer.ToolName, MessageBoxButtons.OK, MessageBoxIcon.Error );
 				return;
 			}
 

@@ -114,11 +114,11 @@ namespace Gallerex.MonsterDash.FormSub
 			this.groupBox_AI = new System.Windows.Forms.GroupBox();
 			this.label_SkillApproachDistanceFactor = new System.Windows.Forms.Label();
 			this.numericUpDown_SkillApproachDistanceFactor = new System.Windows.Forms.NumericUpDown();
-			this.numericUpDown_Switch_DamangeFloorFactor = new System.Windows.Forms.NumericUpDown();
+			this.numericUpDown_Switch_DamageFloorFactor = new System.Windows.Forms.NumericUpDown();
 			this.numericUpDown_Switch_StaminaDownFactor = new System.Windows.Forms.NumericUpDown();
 			this.numericUpDown_Switch_PowerFactor = new System.Windows.Forms.NumericUpDown();
 			this.numericUpDown_Switch_StartDashFactor = new System.Windows.Forms.NumericUpDown();
-			this.label_Switch_DamangeFloorFactor = new System.Windows.Forms.Label();
+			this.label_Switch_DamageFloorFactor = new System.Windows.Forms.Label();
 			this.label_Switch_StaminaDownFactor = new System.Windows.Forms.Label();
 			this.label_Switch_PowerFactor = new System.Windows.Forms.Label();
 			this.label_Switch_StartDashFactor = new System.Windows.Forms.Label();
@@ -211,7 +211,7 @@ namespace Gallerex.MonsterDash.FormSub
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_AI_Switch_DistanceFactor)).BeginInit();
 			this.groupBox_AI.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_SkillApproachDistanceFactor)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Switch_DamangeFloorFactor)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Switch_DamageFloorFactor)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Switch_StaminaDownFactor)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Switch_PowerFactor)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Switch_StartDashFactor)).BeginInit();
@@ -1180,11 +1180,11 @@ namespace Gallerex.MonsterDash.FormSub
 			this.groupBox_AI.Controls.Add(this.label_AI_Switch_MaxDistance);
 			this.groupBox_AI.Controls.Add(this.label_AI_Switch_DistanceFactor);
 			this.groupBox_AI.Controls.Add(this.numericUpDown_AI_Switch_DistanceFactor);
-			this.groupBox_AI.Controls.Add(this.numericUpDown_Switch_DamangeFloorFactor);
+			this.groupBox_AI.Controls.Add(this.numericUpDown_Switch_DamageFloorFactor);
 			this.groupBox_AI.Controls.Add(this.numericUpDown_Switch_StaminaDownFactor);
 			this.groupBox_AI.Controls.Add(this.numericUpDown_Switch_PowerFactor);
 			this.groupBox_AI.Controls.Add(this.numericUpDown_Switch_StartDashFactor);
-			this.groupBox_AI.Controls.Add(this.label_Switch_DamangeFloorFactor);
+			this.groupBox_AI.Controls.Add(this.label_Switch_DamageFloorFactor);
 			this.groupBox_AI.Controls.Add(this.label_Switch_StaminaDownFactor);
 			this.groupBox_AI.Controls.Add(this.label_Switch_PowerFactor);
 			this.groupBox_AI.Controls.Add(this.label_Switch_StartDashFactor);
@@ -1217,16 +1217,16 @@ namespace Gallerex.MonsterDash.FormSub
 			this.numericUpDown_SkillApproachDistanceFactor.TabIndex = 15;
 			this.numericUpDown_SkillApproachDistanceFactor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// numericUpDown_Switch_DamangeFloorFactor
+			// numericUpDown_Switch_DamageFloorFactor
 			// 
-			this.numericUpDown_Switch_DamangeFloorFactor.DecimalPlaces = 2;
-			this.numericUpDown_Switch_DamangeFloorFactor.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
-			this.numericUpDown_Switch_DamangeFloorFactor.Location = new System.Drawing.Point(177, 276);
-			this.numericUpDown_Switch_DamangeFloorFactor.Maximum = new decimal(new int[] { 999, 0, 0, 131072 });
-			this.numericUpDown_Switch_DamangeFloorFactor.Name = "numericUpDown_Switch_DamangeFloorFactor";
-			this.numericUpDown_Switch_DamangeFloorFactor.Size = new System.Drawing.Size(87, 19);
-			this.numericUpDown_Switch_DamangeFloorFactor.TabIndex = 4;
-			this.numericUpDown_Switch_DamangeFloorFactor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.numericUpDown_Switch_DamageFloorFactor.DecimalPlaces = 2;
+			this.numericUpDown_Switch_DamageFloorFactor.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
+			this.numericUpDown_Switch_DamageFloorFactor.Location = new System.Drawing.Point(177, 276);
+			this.numericUpDown_Switch_DamageFloorFactor.Maximum = new decimal(new int[] { 999, 0, 0, 131072 });
+			this.numericUpDown_Switch_DamageFloorFactor.Name = "numericUpDown_Switch_DamageFloorFactor";
+			this.numericUpDown_Switch_DamageFloorFactor.Size = new System.Drawing.Size(87, 19);
+			this.numericUpDown_Switch_DamageFloorFactor.TabIndex = 4;
+			this.numericUpDown_Switch_DamageFloorFactor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// numericUpDown_Switch_StaminaDownFactor
 			// 
@@ -1261,14 +1261,14 @@ namespace Gallerex.MonsterDash.FormSub
 			this.numericUpDown_Switch_StartDashFactor.TabIndex = 1;
 			this.numericUpDown_Switch_StartDashFactor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// label_Switch_DamangeFloorFactor
+			// label_Switch_DamageFloorFactor
 			// 
-			this.label_Switch_DamangeFloorFactor.AutoSize = true;
-			this.label_Switch_DamangeFloorFactor.Location = new System.Drawing.Point(6, 278);
-			this.label_Switch_DamangeFloorFactor.Name = "label_Switch_DamangeFloorFactor";
-			this.label_Switch_DamangeFloorFactor.Size = new System.Drawing.Size(102, 12);
-			this.label_Switch_DamangeFloorFactor.TabIndex = 12;
-			this.label_Switch_DamangeFloorFactor.Text = "ダメージ床地形補正";
+			this.label_Switch_DamageFloorFactor.AutoSize = true;
+			this.label_Switch_DamageFloorFactor.Location = new System.Drawing.Point(6, 278);
+			this.label_Switch_DamageFloorFactor.Name = "label_Switch_DamageFloorFactor";
+			this.label_Switch_DamageFloorFactor.Size = new System.Drawing.Size(102, 12);
+			this.label_Switch_DamageFloorFactor.TabIndex = 12;
+			this.label_Switch_DamageFloorFactor.Text = "ダメージ床地形補正";
 			// 
 			// label_Switch_StaminaDownFactor
 			// 
@@ -1808,7 +1808,7 @@ namespace Gallerex.MonsterDash.FormSub
 			this.groupBox_AI.ResumeLayout(false);
 			this.groupBox_AI.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_SkillApproachDistanceFactor)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Switch_DamangeFloorFactor)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Switch_DamageFloorFactor)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Switch_StaminaDownFactor)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Switch_PowerFactor)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Switch_StartDashFactor)).EndInit();
@@ -1895,7 +1895,7 @@ namespace Gallerex.MonsterDash.FormSub
 		private System.Windows.Forms.Label label_Switch_StartDashFactor;
 		private System.Windows.Forms.Label label_Switch_RunningFactor;
 		private System.Windows.Forms.NumericUpDown numericUpDown_Switch_RunningFactor;
-		private System.Windows.Forms.Label label_Switch_DamangeFloorFactor;
+		private System.Windows.Forms.Label label_Switch_DamageFloorFactor;
 		private System.Windows.Forms.Label label_Switch_StaminaDownFactor;
 		private System.Windows.Forms.NumericUpDown numericUpDown_GoodStartDashFactor;
 		private System.Windows.Forms.NumericUpDown numericUpDown_BestStartDashFactor;
@@ -1905,7 +1905,7 @@ namespace Gallerex.MonsterDash.FormSub
 		private System.Windows.Forms.NumericUpDown numericUpDown_GoodNiceTouchRange;
 		private System.Windows.Forms.NumericUpDown numericUpDown_AI_Switch_MinStamina;
 		private System.Windows.Forms.NumericUpDown numericUpDown_AI_Switch_MaxDistance;
-		private System.Windows.Forms.NumericUpDown numericUpDown_Switch_DamangeFloorFactor;
+		private System.Windows.Forms.NumericUpDown numericUpDown_Switch_DamageFloorFactor;
 		private System.Windows.Forms.NumericUpDown numericUpDown_Switch_StaminaDownFactor;
 		private System.Windows.Forms.NumericUpDown numericUpDown_Switch_PowerFactor;
 		private System.Windows.Forms.NumericUpDown numericUpDown_Switch_StartDashFactor;

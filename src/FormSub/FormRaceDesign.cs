@@ -268,7 +268,7 @@ namespace Gallerex.MonsterDash.FormSub
 			this.switchStartDashFactor = new FloatProperty( this.numericUpDown_Switch_StartDashFactor );     // スタートダッシュ補正
 			this.switchPowerFactor = new FloatProperty( this.numericUpDown_Switch_PowerFactor );             // パワー地形補正
 			this.switchStaminaDownFactor = new FloatProperty( this.numericUpDown_Switch_StaminaDownFactor ); // スタミナダウン地形補正
-			this.switchDamageFloorFactor = new FloatProperty( this.numericUpDown_Switch_DamangeFloorFactor ); // ダメージ床補正
+			this.switchDamageFloorFactor = new FloatProperty( this.numericUpDown_Switch_DamageFloorFactor ); // ダメージ床補正
 			this.baseGuts = new IntProperty( this.numericUpDown_BaseGuts );                                  // 基本ガッツ値
 			this.accelerateTypeAccelerateCurve = new FloatProperty( this.numericUpDown_AccelerateTypeAccelerateCurve ); // 加速曲線係数：加速タイプ
 			this.highSpeedTypeAccelerateCurve = new FloatProperty( this.numericUpDown_HighSpeedTypeAccelerateCurve );   // 加速曲線係数：高速タイプ
