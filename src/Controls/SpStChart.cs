@@ -45,7 +45,7 @@ namespace Gallerex.MonsterDash.Controls {
                 for (int n = 1; n <= maxLevel; n++) {
                     // Maps level n onto 0..100 for the interpolator. With maxLevel 11, level 1
                     // gives 0, level 6 gives 50 and level 11 gives 100.
-                    var x = maxLevel > 1f ? (n - 1f) * 100f / ((float)maxLevel - 1f) : 100f;
+                    var x = maxLevel > 1f ? (n - 1f) * 100f / (maxLevel - 1f) : 100f;
 
                     var y = Interpolator.GetInterpolator (minLevelSpeed, maxLevelSpeed, x);
                     var z = Interpolator.GetInterpolator (minLevelStamina, maxLevelStamina, x);

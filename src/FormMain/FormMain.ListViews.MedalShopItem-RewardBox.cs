@@ -654,12 +654,11 @@ namespace Gallerex.MonsterDash.FormMain
 																													csvWriter.WriteField(docCheckPoint.CheckPointName, shouldQuote: true);
 																													csvWriter.WriteField(docCheckPointPiece.CheckPointItemId);
 
-							                                                        // Each rate is cast to float before writing, so it
-							                                                        // is formatted as a float. Rates are written in list
-							                                                        // order, and that order sets the column positions.
+							                                                        // Rates are written in list order, and that order
+							                                                        // sets the column positions.
 							                                                        docCheckPointPiece.ItemRateList.ForEach(itemRate => {
 							                                                                                                    csvWriter.WriteField(
-								                                                        (float) itemRate
+								                                                        itemRate
 									                                                        .Rate);
 							});
 						                                                        csvWriter.NextRecord();

@@ -54,9 +54,7 @@ namespace Gallerex.MonsterDash.FormMain
 						csvWriter.WriteField((int)rewardBoxTypeCode);
 						csvWriter.WriteField(rewardBoxPiece.SlotId);
 						csvWriter.WriteField(rewardBoxPiece.RewardId);
-						// Rate is cast to float before it is written, so the CSV carries float
-						// precision rather than the stored type's.
-						csvWriter.WriteField((float)rewardBoxPiece.Rate);
+						csvWriter.WriteField(rewardBoxPiece.Rate);
 						csvWriter.NextRecord();
 					});
 				});

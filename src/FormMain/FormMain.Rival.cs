@@ -79,9 +79,8 @@ namespace Gallerex.MonsterDash.FormMain
             csv.WriteField(docRivalMonster.TeamMemberCodeName);
             csv.WriteField(docRivalMonster.MonsterId);
             csv.WriteField(docRivalMonster.MonsterLevel);
-            // Both rates are narrowed to float before writing, so the text holds float precision.
-            csv.WriteField((float)docRivalMonster.SpeedBonusRate);
-            csv.WriteField((float)docRivalMonster.StaminaBonusRate);
+            csv.WriteField(docRivalMonster.SpeedBonusRate);
+            csv.WriteField(docRivalMonster.StaminaBonusRate);
             csv.WriteField(docRivalMonster.ActionSkillLevel);
 
             csv.NextRecord();

@@ -285,8 +285,7 @@ namespace Gallerex.MonsterDash.FormMain
 
         private List<object> GetDataList(Type type)
         {
-            // The cast selects the DocTool implementation of GetDataList.
-            return ((DocTool)DocMonsterDash.Instance).GetDataList(type);
+            return DocMonsterDash.Instance.GetDataList(type);
         }
 
         private void ReportUpdateDBError(BackgroundWorker backgroundWorker, int percent, string message)

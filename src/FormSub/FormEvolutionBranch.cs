@@ -43,7 +43,7 @@ namespace Gallerex.MonsterDash.FormSub
 			Dictionary<LanguageCode,DocEvolutionBranchText> docEvolutionBranchTextDictionary = docEvolutionBranchEntity.DocEvolutionBranchTextDictionary;
 			// The indexer throws KeyNotFoundException when the dictionary has no entry for the
 			// tool's current language.
-			DocEvolutionBranchText docEvolutionBranchText = (DocEvolutionBranchText)docEvolutionBranchTextDictionary[ToolDataContainer.LanguageCode];
+			DocEvolutionBranchText docEvolutionBranchText = docEvolutionBranchTextDictionary[ToolDataContainer.LanguageCode];
 			//Id
 			evolutionBranchId.Id = docEvolutionBranch.EvolutionBranchId;
 			//ステータス
@@ -297,7 +297,7 @@ namespace Gallerex.MonsterDash.FormSub
 					this.DocEvolutionBranchTextDictionary;
 				// Writing name and description here changes the DocEvolutionBranchText instance
 				// shared with the entity passed to the constructor.
-				DocEvolutionBranchText docEvolutionBranchText = (DocEvolutionBranchText)docEvolutionBranchTextDictionary[ToolDataContainer.LanguageCode];
+				DocEvolutionBranchText docEvolutionBranchText = docEvolutionBranchTextDictionary[ToolDataContainer.LanguageCode];
 				//進化系統分岐名
 				docEvolutionBranchText.EvolutionBranchName = this.evolutionBranchName.Value;
 				//説明

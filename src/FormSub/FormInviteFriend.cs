@@ -274,8 +274,7 @@ namespace Gallerex.MonsterDash.FormSub
                 DocMailEntity docMailEntity = docMailEntityList.Find(
                     ( DocMailEntity _docMailEntity ) => 
                     {
-                        // The id is compared through DocBase, the base type of the mail entity.
-                        return ( (DocBase)_docMailEntity ).Id == inviteFriendReward.MailId;
+                        return _docMailEntity.Id == inviteFriendReward.MailId;
                     }
                 );
                 // A MailId with no matching mail, such as -1 for a new reward, is shown with the

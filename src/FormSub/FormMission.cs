@@ -800,7 +800,7 @@ namespace Gallerex.MonsterDash.FormSub
                 // is taken.
                 if(bitArray.Get(i) == false)
                 {
-                    return (int)i;
+                    return i;
                 }
             }
 
