@@ -210,8 +210,7 @@ namespace Gallerex.MonsterDash.FormSub
 			// Only the time of day matters: the date part is pinned to BASE_DAY_SEPARATE_DATE so
 			// the value falls inside the picker's MinDate and MaxDate, which span that single day.
 			// For example "04:30:00" becomes 2015-01-01 04:30:00.
-			DateTime ret = new DateTime( BASE_DAY_SEPARATE_DATE.Year , BASE_DAY_SEPARATE_DATE.Month , BASE_DAY_SEPARATE_DATE.Day , hour , minute , second );
-			return ret;
+			return new DateTime( BASE_DAY_SEPARATE_DATE.Year , BASE_DAY_SEPARATE_DATE.Month , BASE_DAY_SEPARATE_DATE.Day , hour , minute , second );
 		}
 
 		#endregion

@@ -134,8 +134,7 @@ namespace Gallerex.MonsterDash.FormSub {
 					if( attributeMatchCode == AttributeMatchCode.Invalid )
 						continue;
 					DocCode<AttributeMatchCode> docCode = attributeMatchCodeDictionary[attributeMatchCode];
-					DataGridViewComboBoxColumn cboColumn = dataGridViewComboBoxColumn;
-					cboColumn.Items.Add( docCode.code.ToString() );
+					dataGridViewComboBoxColumn.Items.Add( docCode.code.ToString() );
 				}
 			}
 
