@@ -35,8 +35,8 @@ namespace Gallerex.MonsterDash.Controls {
         public void SetupChart(List<DocExpTableLevel> docExpTableLevelList) {
 
             // 初期化.
-            this.chart_Exp.Series[0].Points.Clear();
-            this.chart_Exp.Series[1].Points.Clear();
+            this.chart_Exp.Series[CHART_TOTAL_EXP].Points.Clear();
+            this.chart_Exp.Series[CHART_LEVEL_EXP].Points.Clear();
 
             // The -1 start makes the first row count as level EXP 0, since it has no previous
             // total.

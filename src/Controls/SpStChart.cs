@@ -38,8 +38,8 @@ namespace Gallerex.MonsterDash.Controls {
             // A single-level table has no span to interpolate over, so only the top-level values
             // are plotted as one point.
             if (maxLevel == 1f) {
-                this.chart_SpSt.Series[0].Points.AddY (maxLevelSpeed);
-                this.chart_SpSt.Series[1].Points.AddY (maxLevelStamina);
+                this.chart_SpSt.Series[CHART_SPEED].Points.AddY (maxLevelSpeed);
+                this.chart_SpSt.Series[CHART_STAMINA].Points.AddY (maxLevelStamina);
             } else {
                 // A fractional maxLevel stops at its floor, and values below 1 add no points.
                 for (int n = 1; n <= maxLevel; n++) {
@@ -50,8 +50,8 @@ namespace Gallerex.MonsterDash.Controls {
                     var y = Interpolator.GetInterpolator (minLevelSpeed, maxLevelSpeed, x);
                     var z = Interpolator.GetInterpolator (minLevelStamina, maxLevelStamina, x);
 
-                    this.chart_SpSt.Series[0].Points.AddY (y);
-                    this.chart_SpSt.Series[1].Points.AddY (z);
+                    this.chart_SpSt.Series[CHART_SPEED].Points.AddY (y);
+                    this.chart_SpSt.Series[CHART_STAMINA].Points.AddY (z);
                 }
             }
 

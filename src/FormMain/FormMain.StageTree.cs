@@ -75,10 +75,10 @@ namespace Gallerex.MonsterDash.FormMain
 		private TreeNode UpdateStageTreeNode( TreeNode treeNode, DocStageEntity docStageEntity )
 		{
 			treeNode.Text = docStageEntity.StageName;
-			// The image indexes 0, 1 and 2 stand for stage, race series and race. They have to
-			// line up with the order of the tree view's image list.
-			treeNode.ImageIndex = 0;
-			treeNode.SelectedImageIndex = 0;
+			// The image indexes for stage, race series and race have to line up with the order of
+			// the tree view's image list.
+			treeNode.ImageIndex = STAGE_IMAGE_INDEX;
+			treeNode.SelectedImageIndex = STAGE_IMAGE_INDEX;
 			treeNode.Tag = docStageEntity;
 			return treeNode;
 		}
@@ -87,8 +87,8 @@ namespace Gallerex.MonsterDash.FormMain
 		private TreeNode UpdateRaceSeriesTreeNode( TreeNode treeNode, DocRaceSeriesEntity docRaceSeriesEntity )
 		{
 			treeNode.Text = docRaceSeriesEntity.RaceSeriesName;
-			treeNode.ImageIndex = 1;
-			treeNode.SelectedImageIndex = 1;
+			treeNode.ImageIndex = RACE_SERIES_IMAGE_INDEX;
+			treeNode.SelectedImageIndex = RACE_SERIES_IMAGE_INDEX;
 			treeNode.Tag = docRaceSeriesEntity;
 			return treeNode;
 		}
@@ -97,8 +97,8 @@ namespace Gallerex.MonsterDash.FormMain
 		private TreeNode UpdateRaceTreeNode( TreeNode treeNode, DocRaceEntity docRaceEntity )
 		{
 			treeNode.Text = docRaceEntity.RaceName;
-			treeNode.ImageIndex = 2;
-			treeNode.SelectedImageIndex = 2;
+			treeNode.ImageIndex = RACE_IMAGE_INDEX;
+			treeNode.SelectedImageIndex = RACE_IMAGE_INDEX;
 			treeNode.Tag = docRaceEntity;
 			return treeNode;
 		}

@@ -26,15 +26,15 @@ namespace Gallerex.MonsterDash.Controls.Course
         /// </summary>
         public void Setup()
         {
-            int _tipCountPerRow = this.Size.Width / 32;
+            int _tipCountPerRow = this.Size.Width / CourseTipControl.TIP_WIDTH;
 
             List<DocLandformEntity> _docLandformEntityList = DocMonsterDash.Instance.DocLandformEntityList;
 
             for (int i = 0; i < _docLandformEntityList.Count; i++)
             {
                 //配置位置を決定する
-                int _x = i % _tipCountPerRow * 32;
-                int _y = i / _tipCountPerRow * 32;
+                int _x = i % _tipCountPerRow * CourseTipControl.TIP_WIDTH;
+                int _y = i / _tipCountPerRow * CourseTipControl.TIP_HEIGHT;
 
                 //コントロール作成
                 DocLandformEntity _docLandformEntity = _docLandformEntityList[i];
