@@ -281,12 +281,6 @@ namespace Gallerex.MonsterDash.FormSub
 			}
 		}
 
-		private static bool IsIntCell( object value )
-		{
-			int parsed;
-			return value is int || ( value is string && int.TryParse( value as string, out parsed ) );
-		}
-
 
 		#endregion
 
@@ -309,7 +303,13 @@ namespace Gallerex.MonsterDash.FormSub
 				return;
 			}
 
-			if( this.dataGridView_dashLevel.Rows.Cast<DataGridViewRow>().Any( row => !IsIntCell( row.Cells[ 0 ].Value ) || !IsIntCell( row.Cells[ 1 ].Value ) ) )
+			// The entity is read once here, so a cell that the getter cannot parse keeps the dialog
+			// open, as in FormMatchingDesign.
+			try
+			{
+				DocGameDesignEntity checkedEntity = this.DocGameDesignEntity;
+			}
+			catch( Exception )
 			{
 				MessageBox.Show( ToolMessageContainer.Instance.GetMessage( ToolMessageCode.NOT_NUMBER ), ToolDataContainer.ToolName, MessageBoxButtons.OK, MessageBoxIcon.Error );
 				return;
