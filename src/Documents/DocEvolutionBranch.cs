@@ -101,6 +101,7 @@ namespace Gallerex.MonsterDash.Documents
 			FromMonsterId,
 			ToMonsterId,
 			LineName,
+			GoldCost,
 		}
 
 		public static int Compare(DocEvolutionBranchEntity x, DocEvolutionBranchEntity y, Sort sort, SortOrder sortOrder, LanguageCode languageCode)
@@ -114,6 +115,7 @@ namespace Gallerex.MonsterDash.Documents
 				case Sort.FromMonsterId: return DocMonsterDash.CompareKey(a.FromMonsterId, b.FromMonsterId, sortOrder);
 				case Sort.ToMonsterId: return DocMonsterDash.CompareKey(a.ToMonsterId, b.ToMonsterId, sortOrder);
 				case Sort.LineName: return DocMonsterDash.CompareKey(DocEvolutionLineEntity.GetName(a.EvolutionLineId, languageCode), DocEvolutionLineEntity.GetName(b.EvolutionLineId, languageCode), sortOrder);
+				case Sort.GoldCost: return DocMonsterDash.CompareKey(a.GoldCost, b.GoldCost, sortOrder);
 				default: return DocMonsterDash.CompareKey(x.Id, y.Id, sortOrder);
 			}
 		}

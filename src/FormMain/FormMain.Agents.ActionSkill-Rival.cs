@@ -243,9 +243,10 @@ namespace Gallerex.MonsterDash.FormMain
                 { 0, DocEvolutionBranchEntityComparator.Sort.Id },
                 { 1, DocEvolutionBranchEntityComparator.Sort.StatusCode },
                 { 2, DocEvolutionBranchEntityComparator.Sort.BranchName },
-                { 3, DocEvolutionBranchEntityComparator.Sort.FromMonsterId },
-                { 4, DocEvolutionBranchEntityComparator.Sort.ToMonsterId },
-                { 5, DocEvolutionBranchEntityComparator.Sort.LineName },
+                { 3, DocEvolutionBranchEntityComparator.Sort.LineName },
+                { 4, DocEvolutionBranchEntityComparator.Sort.FromMonsterId },
+                { 5, DocEvolutionBranchEntityComparator.Sort.ToMonsterId },
+                { 6, DocEvolutionBranchEntityComparator.Sort.GoldCost },
             };
         }
 

@@ -516,6 +516,7 @@ namespace MonsterDash.Tests
                 var branch = doc.CreateNewDocEvolutionBranchEntity(line.Id);
                 branch.DocEvolutionBranchTextDictionary[Ja].EvolutionBranchName = name + "1";
                 branch.DocEvolutionBranch.FromMonsterId = branch.DocEvolutionBranch.ToMonsterId = monster.Id;
+                branch.DocEvolutionBranch.GoldCost = 100;
                 doc.DocEvolutionBranchEntityList.Add(branch);
             }
             string path = Path.Combine(Ui.TempDir(), "lines.xml");
@@ -534,6 +535,11 @@ namespace MonsterDash.Tests
                 Application.DoEvents();
                 Assert.Equal(("", "水1 水2"), (Branches(w, "Fire"), Branches(w, "Water")));
                 Assert.Equal(new[] { 2, 2 }, MainWindow.Doc.DocEvolutionBranchEntityList.Select(b => b.DocEvolutionBranch.EvolutionLineId));
+
+                // the gold cost header sorts by cost
+                var water = (ListView)Ui.Field<TabControl>(w.Form, "tabControl_EvolutionLine_Water").TabPages[0].Controls[0];
+                Ui.Call(w.Form, "listView_DummyEvolutionLine_ColumnClick", water, new ColumnClickEventArgs(6));
+                Assert.Equal("水2 水1", Branches(w, "Water"));
             }
         }
 
