@@ -135,14 +135,11 @@ namespace Gallerex.MonsterDash.FormMain
                     docStage.StageOrder = row[(int)Column.STAGE_ORDER].ToInt32();
                     docStage.StageTypeCode = row[(int)Column.STAGE_TYPE_CODE].ToInt32();
                     docStage.Announce = row[(int)Column.ANNOUNCE].ToInt32();
-                    // The (int) cast unwraps the int? from ToInt32, so this cell must hold a
-                    // number. An empty cell throws InvalidOperationException instead of giving
-                    // false. Any non-zero value means true, for example 2 gives true and 0 gives
-                    // false.
-                    docStage.OneTime = ((int)row[(int)Column.ONE_TIME].ToInt32() != 0) ? true : false;
-                    // Same rule as OneTime: the cell must be numeric, and any non-zero value sets
-                    // Friend.
-                    docStage.Friend = ((int)row[(int)Column.FRIEND].ToInt32() != 0) ? true : false;
+                    // An empty or non-numeric cell gives false. Any non-zero value means true, for
+                    // example 2 gives true and 0 gives false.
+                    docStage.OneTime = (((int?)row[(int)Column.ONE_TIME].ToInt32() ?? 0) != 0) ? true : false;
+                    // Same rule as OneTime: any non-zero value sets Friend.
+                    docStage.Friend = (((int?)row[(int)Column.FRIEND].ToInt32() ?? 0) != 0) ? true : false;
                     docStage.RaceSeriesId = row[(int)Column.RACE_SERIES_ID].ToInt32();
                     docStage.Description = row[(int)Column.DESC].ToString().Trim();
 

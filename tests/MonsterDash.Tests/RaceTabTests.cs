@@ -298,6 +298,11 @@ namespace MonsterDash.Tests
                 // status 20 removes that race series only, not the others of its stage
                 Import(w, "ToolStripMenuItem_Import_RaceSeries", Xlsx("大会", Header(21), new object[] { 3, 20, "秋大会", 1, null, 0, 5 }), "大会", errors);
                 Assert.Equal(new[] { 1 }, series.Select(e => e.DocRaceSeries.RaceSeriesId));
+
+                // blank one-time and friend cells read as false, and the rows after them still come in
+                Import(w, "ToolStripMenuItem_Import_Stage", Xlsx("ステージ", Header(16), new object[] { 5, 10, "火山", 1 }, new object[] { 6, 10, "火口", 1 }), "ステージ", errors);
+                Assert.Equal(new[] { 1, 2, 4, 5, 6 }, stages.Select(e => e.Id));
+                Assert.Equal((false, false), (stages[3].DocStage.OneTime, stages[3].DocStage.Friend));
             }
         }
 
