@@ -23,33 +23,29 @@ namespace Gallerex.MonsterDash.FormMain
         private List<object> getDataCourseList(Type type, List<DocRaceEntity> docRaceEntityList)
         {
             var resultList = new List<object>();
-            // Each course is added once per race whose CourseId matches it. If two races share a
-            // course, the course's records are added twice. Only courses marked ACTION_REQUIRED
-            // are considered.
+            // Each course is added once when any race's CourseId matches it, even if several races
+            // share it. Only courses marked ACTION_REQUIRED are considered.
             DocMonsterDash.Instance.DocCourseEntityList.ForEach(delegate (DocCourseEntity _docCourseEntity)
             {
                 if (_docCourseEntity.DataStatusCode == DataStatusCode.ACTION_REQUIRED)
                 {
                     // This is a nested walk over courses and races, so the cost grows with the
                     // size of both lists.
-                    docRaceEntityList.ForEach(delegate (DocRaceEntity _docRaceEntity)
+                    if (docRaceEntityList.Exists(_docRaceEntity => _docCourseEntity.DocCourse.CourseId == _docRaceEntity.DocRace.CourseId))
                     {
-                        if (_docCourseEntity.DocCourse.CourseId == _docRaceEntity.DocRace.CourseId)
+                        if (type == typeof(DataCourse))
                         {
-                            if (type == typeof(DataCourse))
+                            resultList.Add(_docCourseEntity.DocCourse.DataCourse);
+                        } else if (type == typeof(DataCourseText))
+                        {
+                            // Adds one text record per language entry in the dictionary. The
+                            // order follows the dictionary's enumeration.
+                            foreach (KeyValuePair<LanguageCode, DocCourseText> keyValuePair in _docCourseEntity.DocCourseTextDictionary)
                             {
-                                resultList.Add(_docCourseEntity.DocCourse.DataCourse);
-                            } else if (type == typeof(DataCourseText))
-                            {
-                                // Adds one text record per language entry in the dictionary. The
-                                // order follows the dictionary's enumeration.
-                                foreach (KeyValuePair<LanguageCode, DocCourseText> keyValuePair in _docCourseEntity.DocCourseTextDictionary)
-                                {
-                                    resultList.Add(keyValuePair.Value.DataCourseText);
-                                }
+                                resultList.Add(keyValuePair.Value.DataCourseText);
                             }
                         }
-                    });
+                    }
                 }
             });
             return resultList;

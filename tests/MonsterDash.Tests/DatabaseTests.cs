@@ -191,7 +191,12 @@ namespace MonsterDash.Tests
         public void StageDBUpdateWritesTheSelectedStagesRows()
         {
             string refusal = null, progress = null;
-            using (var w = new MainWindow(Sound(2)))
+            var doc = Sound(2);
+            // a second race of stage 2 on the same course
+            var race = doc.CreateNewDocRaceEntity(PlayTypeCode.SINGLE);
+            race.DocRace.RaceSeriesId = race.DocRace.CourseId = 2;
+            doc.DocRaceEntityList.Add(race);
+            using (var w = new MainWindow(doc))
             {
                 var tree = Ui.Field<TreeView>(w.Form, "treeView_Stage");
                 tree.SelectedNode = null;
@@ -201,10 +206,12 @@ namespace MonsterDash.Tests
             }
             Assert.EndsWith("ステージが選択されていません。", refusal);
             Assert.StartsWith("完了しました。", progress);
-            foreach (var table in new[] { "stage", "race_series", "race", "course", "rival", "reward", "reward_box" })
+            foreach (var table in new[] { "stage", "race_series", "course", "rival", "reward", "reward_box" })
                 Assert.Equal(table + ":2", table + ":" + Query("SELECT " + table + "_id FROM " + table));
-            Assert.Equal("2,2,2", Query("SELECT race_id, race_series_id, course_id FROM race"));
+            Assert.Equal("2,2,2;3,2,2", Query("SELECT race_id, race_series_id, course_id FROM race ORDER BY 1"));
+            Assert.Contains("コース (course) : 1件", progress);
             Assert.Equal("2,0,2", Query("SELECT race_id, entry_id, rival_id FROM race_rival"));
+            Assert.Equal("2", Query("SELECT DISTINCT rival_id FROM rival_text"));
             Assert.Equal("2,0,2", Query("SELECT reward_box_id, slot_id, reward_id FROM reward_box_piece"));
             Assert.Equal("2,0,ステージ2", Query("SELECT stage_id, language_code, stage_name FROM stage_text"));
         }
