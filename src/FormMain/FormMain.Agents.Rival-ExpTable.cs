@@ -272,10 +272,10 @@ namespace Gallerex.MonsterDash.FormMain
             /// </summary>
             private static Dictionary<int, DocPassiveSkillEntityComparator.Sort> sortDictionary = new Dictionary<int, DocPassiveSkillEntityComparator.Sort>(){
                 {0, DocPassiveSkillEntityComparator.Sort.PASSIVE_SKILL_ID_ASSENDING},
-                {1, DocPassiveSkillEntityComparator.Sort.PASSIVE_SKILL_NAME},
-                {2, DocPassiveSkillEntityComparator.Sort.PASSIVE_SKILL_EFFECT_TYPE_CODE_NAME},
-                {3, DocPassiveSkillEntityComparator.Sort.PARAM},
-                {4, DocPassiveSkillEntityComparator.Sort.DATA_STATUS},
+                {1, DocPassiveSkillEntityComparator.Sort.DATA_STATUS},
+                {2, DocPassiveSkillEntityComparator.Sort.PASSIVE_SKILL_NAME},
+                {3, DocPassiveSkillEntityComparator.Sort.PASSIVE_SKILL_EFFECT_TYPE_CODE_NAME},
+                {4, DocPassiveSkillEntityComparator.Sort.PARAM},
                 };
 
             /// <summary>
@@ -478,11 +478,11 @@ namespace Gallerex.MonsterDash.FormMain
             /// </summary>
             private static Dictionary<int, DocLeaderSkillEntityComparator.Sort> sortDictionary = new Dictionary<int, DocLeaderSkillEntityComparator.Sort>(){
                 { 0, DocLeaderSkillEntityComparator.Sort.LEADER_SKILL_ID_ASSENDING},
-                { 1, DocLeaderSkillEntityComparator.Sort.LEADER_SKILL_NAME},
-                { 2, DocLeaderSkillEntityComparator.Sort.LEADER_SKILL_EFFECT_TARGET_CODE_NAME},
+                { 1, DocLeaderSkillEntityComparator.Sort.DATA_STATUS},
+                { 2, DocLeaderSkillEntityComparator.Sort.LEADER_SKILL_NAME},
                 { 3, DocLeaderSkillEntityComparator.Sort.LEADER_SKILL_EFFECT_TYPE_CODE_NAME},
-                { 4, DocLeaderSkillEntityComparator.Sort.PARAM},
-                { 5, DocLeaderSkillEntityComparator.Sort.DATA_STATUS},
+                { 4, DocLeaderSkillEntityComparator.Sort.LEADER_SKILL_EFFECT_TARGET_CODE_NAME},
+                { 5, DocLeaderSkillEntityComparator.Sort.PARAM},
                 };
 
             /// <summary>

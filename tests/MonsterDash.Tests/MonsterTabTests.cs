@@ -380,6 +380,17 @@ namespace MonsterDash.Tests
                 Assert.Equal("大回復の号令", w.Cell("listView_LeaderSkill", 0, 2));
                 Assert.Equal(3f, JsonConvert.DeserializeObject<DocLeaderSkill.StaminaRecoveryUp>(skill.DocLeaderSkill.Param).staminaRecoveryUpRate);
 
+                // the name header sorts by name
+                w.Press("toolStripButton_NewEntity", Ui.Ok(f =>
+                {
+                    Control<TextBox>(f, "textBox_MonsterName").Text = "回復の号令";
+                    Pick(f, "comboBox_LeaderSkillEffectTypeCode", LeaderSkillEffectTypeCode.STAMINA_RECOVERY_UP);
+                }));
+                Ui.Call(w.Form, "listView_LeaderSkill_ColumnClick", w.List("listView_LeaderSkill"), new ColumnClickEventArgs(2));
+                Assert.Equal(("2", "1"), (w.Cell("listView_LeaderSkill", 0, 0), w.Cell("listView_LeaderSkill", 1, 0)));
+                w.Select("listView_LeaderSkill", 0);
+                w.Press("toolStripButton_RemoveEntity", Ui.Answer(DialogResult.Yes));
+
                 Remove(w, "listView_LeaderSkill");
                 Assert.Empty(MainWindow.Doc.DocLeaderSkillEntityList);
             }
@@ -409,6 +420,17 @@ namespace MonsterDash.Tests
                 skill = MainWindow.Doc.DocPassiveSkillEntityList.Single();
                 Assert.Equal("体力大回復", w.Cell("listView_PassiveSkill", 0, 2));
                 Assert.Equal(2f, JsonConvert.DeserializeObject<DocPassiveSkill.StaminaRecovery>(skill.DocPassiveSkill.Param).staminaRecoveryRate);
+
+                // the name header sorts by name
+                w.Press("toolStripButton_NewEntity", Ui.Ok(f =>
+                {
+                    Control<TextBox>(f, "textBox_PassiveSkillName").Text = "体力回復";
+                    Pick(f, "comboBox_PassiveSkillEffectTypeCode", PassiveSkillEffectTypeCode.STAMINA_RECOVERY);
+                }));
+                Ui.Call(w.Form, "listView_PassiveSkill_ColumnClick", w.List("listView_PassiveSkill"), new ColumnClickEventArgs(2));
+                Assert.Equal(("2", "1"), (w.Cell("listView_PassiveSkill", 0, 0), w.Cell("listView_PassiveSkill", 1, 0)));
+                w.Select("listView_PassiveSkill", 0);
+                w.Press("toolStripButton_RemoveEntity", Ui.Answer(DialogResult.Yes));
 
                 Remove(w, "listView_PassiveSkill");
                 Assert.Empty(MainWindow.Doc.DocPassiveSkillEntityList);
