@@ -46,6 +46,19 @@ namespace MonsterDash.Tests
             Assert.Equal(0, w.List(listView).VirtualListSize);
         }
 
+        /// <summary>
+        /// Adds a second entry whose name sorts before the first one's, checks that the name header puts it
+        /// (id 2) first, and removes it again.
+        /// </summary>
+        static void NameHeaderPutsANewEntryFirst(MainWindow w, string listView, Action<Form> fill)
+        {
+            w.Press("toolStripButton_NewEntity", Ui.Ok(fill));
+            Ui.Call(w.Form, listView + "_ColumnClick", w.List(listView), new ColumnClickEventArgs(2));
+            Assert.Equal(("2", "1"), (w.Cell(listView, 0, 0), w.Cell(listView, 1, 0)));
+            w.Select(listView, 0);
+            w.Press("toolStripButton_RemoveEntity", Ui.Answer(DialogResult.Yes));
+        }
+
         /// <summary>Selects the last item of a combo box (a real code, never the "unset" one).</summary>
         static void PickLast(Form f, string name)
         {
@@ -381,15 +394,11 @@ namespace MonsterDash.Tests
                 Assert.Equal(3f, JsonConvert.DeserializeObject<DocLeaderSkill.StaminaRecoveryUp>(skill.DocLeaderSkill.Param).staminaRecoveryUpRate);
 
                 // the name header sorts by name
-                w.Press("toolStripButton_NewEntity", Ui.Ok(f =>
+                NameHeaderPutsANewEntryFirst(w, "listView_LeaderSkill", f =>
                 {
                     Control<TextBox>(f, "textBox_MonsterName").Text = "回復の号令";
                     Pick(f, "comboBox_LeaderSkillEffectTypeCode", LeaderSkillEffectTypeCode.STAMINA_RECOVERY_UP);
-                }));
-                Ui.Call(w.Form, "listView_LeaderSkill_ColumnClick", w.List("listView_LeaderSkill"), new ColumnClickEventArgs(2));
-                Assert.Equal(("2", "1"), (w.Cell("listView_LeaderSkill", 0, 0), w.Cell("listView_LeaderSkill", 1, 0)));
-                w.Select("listView_LeaderSkill", 0);
-                w.Press("toolStripButton_RemoveEntity", Ui.Answer(DialogResult.Yes));
+                });
 
                 Remove(w, "listView_LeaderSkill");
                 Assert.Empty(MainWindow.Doc.DocLeaderSkillEntityList);
@@ -422,15 +431,11 @@ namespace MonsterDash.Tests
                 Assert.Equal(2f, JsonConvert.DeserializeObject<DocPassiveSkill.StaminaRecovery>(skill.DocPassiveSkill.Param).staminaRecoveryRate);
 
                 // the name header sorts by name
-                w.Press("toolStripButton_NewEntity", Ui.Ok(f =>
+                NameHeaderPutsANewEntryFirst(w, "listView_PassiveSkill", f =>
                 {
                     Control<TextBox>(f, "textBox_PassiveSkillName").Text = "体力回復";
                     Pick(f, "comboBox_PassiveSkillEffectTypeCode", PassiveSkillEffectTypeCode.STAMINA_RECOVERY);
-                }));
-                Ui.Call(w.Form, "listView_PassiveSkill_ColumnClick", w.List("listView_PassiveSkill"), new ColumnClickEventArgs(2));
-                Assert.Equal(("2", "1"), (w.Cell("listView_PassiveSkill", 0, 0), w.Cell("listView_PassiveSkill", 1, 0)));
-                w.Select("listView_PassiveSkill", 0);
-                w.Press("toolStripButton_RemoveEntity", Ui.Answer(DialogResult.Yes));
+                });
 
                 Remove(w, "listView_PassiveSkill");
                 Assert.Empty(MainWindow.Doc.DocPassiveSkillEntityList);
